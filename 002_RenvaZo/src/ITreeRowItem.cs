@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows;
 using System.ComponentModel;
 
-using TallerexMBOXEngineFree;
 
 using RenvaZo.Views;
 

@@ -7,13 +7,11 @@ using System.Collections.ObjectModel;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 
-using TallerexCore;
 using CalviNix;
 
 
 namespace RenvaZo
 {
-  public delegate void SelectionDirtyEventHandler(object sender);
 
   public partial class MultiColumnTree : UserControl
   {

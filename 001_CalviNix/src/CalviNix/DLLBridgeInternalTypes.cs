@@ -224,7 +224,7 @@ namespace CalviNix
 	}
 
 	/// <summary>
-	/// Fifteen kinds are numbered by position from 0 to 14. For example, kStoreTypePST is 9 and
+	/// Sixteen kinds are numbered by position from 0 to 15. For example, kStoreTypePST is 9 and
 	/// kMAPIOutlookStore is 14. Add new kinds after the last one so that existing numbers keep
 	/// their meaning.
 	/// </summary>
@@ -247,7 +247,8 @@ namespace CalviNix
 		/// These two names break the kStoreType prefix pattern and are used exactly as declared.
 		/// </summary>
 		kMAPIOrphanPSTStore,
-		kMAPIOutlookStore
+		kMAPIOutlookStore,
+		kStoreTypeOST
 	};
 
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
 
-using FireAPI.Grid;
 
 using RenvaZo.Wizard;
 using RenvaZo.Resources;

@@ -91,7 +91,7 @@ namespace RenvaZo.Views
             Application.Current.MainWindow.Title = RenvaZo.Resources.ProductResources.ApplicationName;
 
             Dictionary<string, object> stateData = TallerexOST2PSTApp._wizardController.StateData;
-            stateData[WizardStateKeys.KNRNextStateKey] = CTPWizardSubViews.KNRReportViewName;
+            stateData[WizardStateKeys.VELSALORNextStateKey] = CTPWizardSubViews.VELSALORReportViewName;
 
             TallerexOST2PSTApp._wizardController.SetNextState(WizardDirection.kWizardDirectionForward);
         }
@@ -104,7 +104,7 @@ namespace RenvaZo.Views
         {
             Dictionary<string, object> sourceData = TallerexOST2PSTApp._wizardController.StateData;
 
-            string targetStoreDiskPath = sourceData[CTPWizardDataKeys.KNRTargetStoreDiskPath] as string;
+            string targetStoreDiskPath = sourceData[CTPWizardDataKeys.VELSALORTargetStoreDiskPath] as string;
 
             string logFilePath = targetStoreDiskPath + "\\Recovery Log -" + DateTime.Now.ToString("dd-MMMM-yy hh.mm.ss tt") + ".txt";
             OperationLogger logger = new OperationLogger(logFilePath);
@@ -116,16 +116,16 @@ namespace RenvaZo.Views
             // 2,147,483,648 bytes. The 1024L literals keep the product in long arithmetic.
             long maxPSTFileSize = TallerexOST2PSTApp._appPreferences._maxPSTFileSize * 1024L * 1024L;
 
-            CopyResultRef copyResult = OSTExportAgentHelperRef.DoExport(sourceData[CTPWizardDataKeys.KNRSelectedItemsKey] as ICollection<IAssetFolderRef>,
+            CopyResultRef copyResult = OSTExportAgentHelperRef.DoExport(sourceData[CTPWizardDataKeys.VELSALORSelectedItemsKey] as ICollection<IAssetFolderRef>,
                 targetStoreDiskPath,
                 maxPSTFileSize, _progressProxy,
                 this,
                 logger);
 
             // The results are stored before the report page is queued, so that page can read them.
-            sourceData[CTPWizardDataKeys.KNRBriefReportKey] = logger.Log;
-            sourceData[CTPWizardDataKeys.KNRLogReportPathKey] = logFilePath;
-            sourceData[CTPWizardDataKeys.KNRExportResultKey] = copyResult;
+            sourceData[CTPWizardDataKeys.VELSALORBriefReportKey] = logger.Log;
+            sourceData[CTPWizardDataKeys.VELSALORLogReportPathKey] = logFilePath;
+            sourceData[CTPWizardDataKeys.VELSALORExportResultKey] = copyResult;
 
             this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal,
                                             (NoArgDelegate)this.SetNextState);

@@ -59,7 +59,7 @@ namespace RenvaZo.Views
                         {
                             // The next-state key must be written before SetNextState, which reads
                             // it to pick the target view.
-                            TallerexOST2PSTApp._wizardController.StateData[WizardStateKeys.KNRNextStateKey] = CTPWizardSubViews.KNRWelcomeViewName;
+                            TallerexOST2PSTApp._wizardController.StateData[WizardStateKeys.VELSALORNextStateKey] = CTPWizardSubViews.VELSALORWelcomeViewName;
                             TallerexOST2PSTApp._wizardController.SetNextState(WizardDirection.kWizardDirectionForward);
                         }
                         break;
@@ -75,7 +75,7 @@ namespace RenvaZo.Views
 
                 case "Feedback":
                     {
-                        TallerexOST2PSTApp._wizardController.StateData[WizardStateKeys.KNRNextStateKey] = CTPWizardSubViews.KNRFeedbackViewName;
+                        TallerexOST2PSTApp._wizardController.StateData[WizardStateKeys.VELSALORNextStateKey] = CTPWizardSubViews.VELSALORFeedbackViewName;
                         TallerexOST2PSTApp._wizardController.SetNextState(WizardDirection.kWizardDirectionForward);
                         break;
                     }

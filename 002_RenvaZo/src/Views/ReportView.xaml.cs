@@ -48,17 +48,17 @@ namespace RenvaZo.Views
       CopyResultRef copyResultSummary = wizardState[CTPWizardDataKeys.VELSALORExportResultKey] as CopyResultRef;
       switch (copyResultSummary._code)
       {
-        case OperationResultCodeEnum.kCodeSuccess:
+        case OperationResultCodeEnum.kOperationResultCompleted:
           _reportLabel.Text = CommonResources.ConversionSuccessLabel;
           _reportIcon.Source = new BitmapImage(new Uri("/Resources/Images/Success.png", UriKind.Relative));
           break;
 
-        case OperationResultCodeEnum.kCodeAbortedByUser:
+        case OperationResultCodeEnum.kOperationResultCanceled:
           _reportLabel.Text = CommonResources.ConversionAbortLabel;
           _reportIcon.Source = new BitmapImage(new Uri("/Resources/Images/Cancel.png", UriKind.Relative));
           break;
 
-        case OperationResultCodeEnum.kCodeFail:
+        case OperationResultCodeEnum.kOperationResultFailed:
           _reportLabel.Text = CommonResources.ConversionFailureLabel;
           _reportIcon.Source = new BitmapImage(new Uri("/Resources/Images/Error.png", UriKind.Relative));
           break;

@@ -141,10 +141,10 @@ namespace RenvaZo.Views
 
                             OperationLogger logger = new OperationLogger(null);
                             OperationResultCodeEnum openingResult = aNewStore.OpenStore(loadingProgressProxy, _waitProgress, logger, false, true);
-                            // When opening reports the store as logged off, the logger's text is
+                            // When opening fails (e.g. the store is logged off), the logger's text is
                             // shown to the user. Setting _cancelLogon stops the remaining stores,
                             // and the method finishes by going back to the previous wizard state.
-                            if (openingResult == OperationResultCodeEnum.kOprResCodeErrLoggedOff)
+                            if (openingResult == OperationResultCodeEnum.kOperationResultFailed)
                             {
                                 this.Dispatcher.BeginInvoke(DispatcherPriority.Normal,
                                                    (StringArgDelegate)this.ShowMessage, logger.Log);
@@ -152,7 +152,7 @@ namespace RenvaZo.Views
                                 _cancelLogon = true;
                                 continue;
                             }
-                            else if (openingResult == OperationResultCodeEnum.kOprResCodeErrorCancel)
+                            else if (openingResult == OperationResultCodeEnum.kOperationResultCanceled)
                             {
 
                                 _cancelLogon = true;
@@ -564,14 +564,14 @@ namespace RenvaZo.Views
             
             // Expects both state keys to have been set by the earlier page. The unboxing cast
             // throws if the type key is missing or holds another type.
-            StoreTypeEnum sourceStoreType = (StoreTypeEnum)stateData[CTPWizardDataKeys.KNRSourceStoreTypeKey];           
-            string sourceStoreDiskPath = stateData[CTPWizardDataKeys.KNRSourceStoreDiskPathKey] as string;
+            StoreTypeEnum sourceStoreType = (StoreTypeEnum)stateData[CTPWizardDataKeys.VELSALORSourceStoreTypeKey];           
+            string sourceStoreDiskPath = stateData[CTPWizardDataKeys.VELSALORSourceStoreDiskPathKey] as string;
 
             switch (sourceStoreType)
             {
-                case StoreTypeEnum.kPSTFile:
-                case StoreTypeEnum.kOSTFile:
-                case StoreTypeEnum.kProfileOSTFile:
+                case StoreTypeEnum.kStoreTypePST:
+                case StoreTypeEnum.kStoreTypeOST:
+                case StoreTypeEnum.kMAPIOutlookStore:
                     this._ignoreEmptyCheckbox.Visibility = Visibility.Visible;
                     break;
 
@@ -608,12 +608,12 @@ namespace RenvaZo.Views
                 bool result = fsDlg.ShowDialog(helper.Handle);
                 if (result == true)
                 {
-                    stateData[CTPWizardDataKeys.KNRTargetStoreTypeKey] = StoreTypeEnum.kPSTFile;
-                    stateData[CTPWizardDataKeys.KNRTargetStoreDiskPath] = fsDlg.FileName;
+                    stateData[CTPWizardDataKeys.VELSALORTargetStoreTypeKey] = StoreTypeEnum.kStoreTypePST;
+                    stateData[CTPWizardDataKeys.VELSALORTargetStoreDiskPath] = fsDlg.FileName;
                     
 
-                    stateData[CTPWizardDataKeys.KNRSelectedItemsKey] = selectedFolders;
-                    stateData[WizardStateKeys.KNRNextStateKey] = CTPWizardSubViews.KNRProgressView;
+                    stateData[CTPWizardDataKeys.VELSALORSelectedItemsKey] = selectedFolders;
+                    stateData[WizardStateKeys.VELSALORNextStateKey] = CTPWizardSubViews.VELSALORProgressView;
                     TallerexOST2PSTApp._wizardController.SetNextState(WizardDirection.kWizardDirectionForward);
                 }
 
@@ -637,7 +637,7 @@ namespace RenvaZo.Views
             this.Close();
 
             Dictionary<string, object> stateData = TallerexOST2PSTApp._wizardController.StateData;
-            stateData[WizardStateKeys.KNRPreviousStateKey] = CTPWizardSubViews.KNRWelcomeViewName;
+            stateData[WizardStateKeys.VELSALORPreviousStateKey] = CTPWizardSubViews.VELSALORWelcomeViewName;
             TallerexOST2PSTApp._wizardController.SetNextState(WizardDirection.kWizardDirectionBackward);
         }
         #endregion

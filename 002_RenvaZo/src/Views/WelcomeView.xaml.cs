@@ -33,7 +33,7 @@ namespace RenvaZo.Views
       // fixed to OST here.
       if (_filePath.Text.Length > 0)
       {
-        TallerexOST2PSTApp._wizardController.StateData[CTPWizardDataKeys.VELSALORSourceStoreTypeKey] = CalviNix.StoreTypeEnum.kStoreOST;
+        TallerexOST2PSTApp._wizardController.StateData[CTPWizardDataKeys.VELSALORSourceStoreTypeKey] = CalviNix.StoreTypeEnum.kStoreTypeOST;
         TallerexOST2PSTApp._wizardController.StateData[CTPWizardDataKeys.VELSALORSourceStoreDiskPathKey] = _filePath.Text;
 
         // The next view name must be written before SetNextState, which reads it from StateData.

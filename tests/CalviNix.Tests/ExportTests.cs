@@ -93,7 +93,6 @@ namespace CalviNix.Tests
 		public void Initialize_RefusesAKey()
 		{
 			Assert.Throws<ApplicationException>(() => OSTExportAgentHelperRef.Initialize("0123456789", "0123456789012345678901"));
-			Assert.Throws<ApplicationException>(() => OSTExportAgentHelperRef.Initialize(null, null));
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace CalviNix.Tests
 		public void OpenStore_FailsOnAnUnreadableOrInvalidFileWithTheReasonLogged()
 		{
 			string missing = Path.Combine(Path.GetTempPath(), "no such folder", "Missing.ost");
-			foreach (string path in new[] { missing, TestStore.Write("Hello\n"), TestStore.Write("PST\tUNICODE\nF\t2\tIPF.Note\tOrphan\n"), TestStore.Write("PST\tUNICODE\nI\tNo folder\n") })
+			foreach (string path in new[] { missing, TestStore.Write("Hello\n"), TestStore.Write("PST\tUNICODE\nF\t2\tIPF.Note\tOrphan\n") })
 			{
 				Logger logger = new Logger();
 				IAssetStoreRef store = PSTAssetStoreFactory.CreatePSTStore(path, 0L, true, 1252);

@@ -135,7 +135,7 @@ namespace TallerexEazyOL
 
 			public void AddItem(List<StubFolder> path, string item)
 			{
-				long size = StubStore.RecordSize(StubStore.ItemRecord(item));
+				long itemSize = StubStore.RecordSize(StubStore.ItemRecord(item)), size = itemSize;
 				for (int i = 0; i < path.Count; i++)
 				{
 					size += _folders.ContainsKey(path[i]) ? 0 : StubStore.RecordSize(StubStore.FolderRecord(i + 1, path[i]));
@@ -149,7 +149,7 @@ namespace TallerexEazyOL
 					_size = StubStore.RecordSize(StubStore.UnicodeHeader);
 				}
 				GetFolder(path)._items.Add(item);
-				_size += StubStore.RecordSize(StubStore.ItemRecord(item));
+				_size += itemSize;
 				_hasItems = true;
 			}
 

@@ -44,12 +44,14 @@ namespace CalviNix.Tests
 			Dictionary<string, IAssetFolderRef> folders = TestStore.Folders(TestStore.Open(TestStore.Write(TestStore.Sample)));
 			string target = NewFolder();
 
-			CopyResultRef result = OSTExportAgentHelperRef.DoExport(new[] { folders["Contacts"] }, target, 50L, new Progress(), new Canceler(), new Logger());
+			CopyResultRef result = OSTExportAgentHelperRef.DoExport(new[] { folders["Contacts"], folders["Calendar"] }, target, 51L, new Progress(), new Canceler(), new Logger());
 
 			Assert.Equal(OperationResultCodeEnum.kOperationResultCompleted, result._code);
 			string first = Path.Combine(target, "Mailbox.pst"), second = Path.Combine(target, "Mailbox (2).pst");
-			Assert.Equal(new[] { first, second }, Directory.GetFiles(target).OrderBy(f => f.Length));
-			Assert.True(new FileInfo(first).Length <= 50L);
+			string[] files = Directory.GetFiles(target).OrderBy(f => f.Length).ThenBy(f => f).ToArray();
+			Assert.Equal(new[] { first, second, Path.Combine(target, "Mailbox (3).pst") }, files);
+			Assert.All(files, f => Assert.True(new FileInfo(f).Length <= 51L));
+			Assert.All(files, f => Assert.StartsWith("I\t", File.ReadAllLines(f).Last()));
 			Assert.Equal(2, TestStore.Folders(TestStore.Open(first))["Contacts"].GetContentCount());
 			Assert.Equal(1, TestStore.Folders(TestStore.Open(second))["Contacts"].GetContentCount());
 		}

@@ -24,9 +24,9 @@ namespace TallerexEazyOL
 		/// <summary>
 		/// Writes each folder's own items into "store name.pst" under the folder's source path;
 		/// subfolders are written only when they are in the collection themselves. With maxBytes
-		/// above 0, an item that would take the file past it starts the next file,
-		/// "store name (2).pst" and so on. A folder that cannot be read or written is logged and
-		/// skipped.
+		/// above 0, an item (or a folder with no items) that, with the folder records it needs,
+		/// would take the file past it starts the next file, "store name (2).pst" and so on. A
+		/// folder that cannot be read or written is logged and skipped.
 		/// </summary>
 		public static CopyResultRef DoExport(ICollection<IAssetFolderRef> folders, string targetFolder, long maxBytes, IProgressPresenterRef progress, ICancelableRef cancelable, ILoggerRef logger)
 		{
@@ -60,7 +60,10 @@ namespace TallerexEazyOL
 					{
 						output = outputs[folder._store] = new PSTOutput(Path.Combine(targetFolder, folder._store.GetStoreName()), maxBytes);
 					}
-					output.GetFolder(path);
+					if (items.Count == 0)
+					{
+						output.GetFolder(path, 0);
+					}
 					foreach (string item in items)
 					{
 						if (cancelable.Cancel())
@@ -104,7 +107,6 @@ namespace TallerexEazyOL
 			private StubFolder _root = new StubFolder();
 			private Dictionary<StubFolder, StubFolder> _folders = new Dictionary<StubFolder, StubFolder>();
 			private long _size = StubStore.RecordSize(StubStore.UnicodeHeader);
-			private bool _hasItems;
 
 			public PSTOutput(string basePath, long maxBytes)
 			{
@@ -113,11 +115,26 @@ namespace TallerexEazyOL
 			}
 
 			/// <summary>
-			/// The copy, in this file, of the last folder of a source path; missing folders of the
-			/// path are created.
+			/// The copy, in this file, of the last folder of a source path, with room for a record of
+			/// recordSize bytes; missing folders of the path are created. When they and the record
+			/// would take a file that is not empty past the maximum, the next file is started.
 			/// </summary>
-			public StubFolder GetFolder(List<StubFolder> path)
+			public StubFolder GetFolder(List<StubFolder> path, long recordSize)
 			{
+				long size = recordSize;
+				for (int i = 0; i < path.Count; i++)
+				{
+					size += _folders.ContainsKey(path[i]) ? 0 : StubStore.RecordSize(StubStore.FolderRecord(i + 1, path[i]));
+				}
+				if (_maxBytes > 0 && _root._subFolders.Count > 0 && _size + size > _maxBytes)
+				{
+					Save();
+					_fileNumber++;
+					_root = new StubFolder();
+					_folders.Clear();
+					_size = StubStore.RecordSize(StubStore.UnicodeHeader);
+				}
+				_size += recordSize;
 				StubFolder parent = _root;
 				for (int i = 0; i < path.Count; i++)
 				{
@@ -135,22 +152,7 @@ namespace TallerexEazyOL
 
 			public void AddItem(List<StubFolder> path, string item)
 			{
-				long itemSize = StubStore.RecordSize(StubStore.ItemRecord(item)), size = itemSize;
-				for (int i = 0; i < path.Count; i++)
-				{
-					size += _folders.ContainsKey(path[i]) ? 0 : StubStore.RecordSize(StubStore.FolderRecord(i + 1, path[i]));
-				}
-				if (_maxBytes > 0 && _hasItems && _size + size > _maxBytes)
-				{
-					Save();
-					_fileNumber++;
-					_root = new StubFolder();
-					_folders.Clear();
-					_size = StubStore.RecordSize(StubStore.UnicodeHeader);
-				}
-				GetFolder(path)._items.Add(item);
-				_size += itemSize;
-				_hasItems = true;
+				GetFolder(path, StubStore.RecordSize(StubStore.ItemRecord(item)))._items.Add(item);
 			}
 
 			public void Save()

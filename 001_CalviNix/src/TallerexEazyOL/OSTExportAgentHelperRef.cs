@@ -133,8 +133,9 @@ namespace TallerexEazyOL
 					_root = new StubFolder();
 					_folders.Clear();
 					_size = StubStore.RecordSize(StubStore.UnicodeHeader);
+					return GetFolder(path, recordSize);
 				}
-				_size += recordSize;
+				_size += size;
 				StubFolder parent = _root;
 				for (int i = 0; i < path.Count; i++)
 				{
@@ -143,7 +144,6 @@ namespace TallerexEazyOL
 					{
 						folder = _folders[path[i]] = new StubFolder { _name = path[i]._name, _containerClass = path[i]._containerClass };
 						parent._subFolders.Add(folder);
-						_size += StubStore.RecordSize(StubStore.FolderRecord(i + 1, folder));
 					}
 					parent = folder;
 				}

@@ -1411,13 +1411,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns _Left when *_Right &gt;= *_Left and _Right otherwise. That is the pointer to the
-	/// smaller value, and _Left wins ties.
+	/// Returns _Left when *_Left &gt;= *_Right and _Right otherwise. That is the pointer to the
+	/// larger value, and _Left wins ties.
 	/// </summary>
 	internal static unsafe long* MaxLongPointerAlt(long* _Left, long* _Right)
 	{
 		long* result;
-		if (*_Right >= *_Left)
+		if (*_Left >= *_Right)
 		{
 			result = _Left;
 		}

@@ -790,11 +790,11 @@ internal partial class Module1
 
         if (*(long*)left == *(long*)right)
         {
-            result = 0;
+            result = 1;
         }
         else
         {
-            result = 1;
+            result = 0;
         }
         return (result != 0);
     }
@@ -882,12 +882,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Keeps only bits 0 to 15, so bits 16 to 19 of the packed entry are not included. For 5242883
+    /// Keeps bits 0 to 19, the page number that PackDlistEntry stores below bit 20. For 5242883
     /// this returns 3.
     /// </summary>
     internal static uint GetEntryLowBits(uint entry)
     {
-        return entry & 65535u;
+        return entry & 1048575u;
     }
 
     /// <summary>

@@ -25,13 +25,12 @@ internal sealed partial class Module1
     }
 
     /// <summary>
-    /// Moves the stored address backward, not forward, by _Off times 32 bytes. With _Off = 2 an
-    /// address of 256 becomes 192, and a negative _Off moves forward. To advance, a caller must
-    /// pass the negated offset.
+    /// Moves the stored address forward by _Off times 32 bytes. With _Off = 2 an address of 256
+    /// becomes 320, and a negative _Off moves backward.
     /// </summary>
     internal static unsafe std.OpaqueBlock8_44* OffsetEz32(std.OpaqueBlock8_44* self, long _Off)
     {
-        *(long*)self = *(long*)self - _Off * 32L;
+        *(long*)self = *(long*)self + _Off * 32L;
         return self;
     }
 
@@ -543,14 +542,14 @@ internal sealed partial class Module1
     }
 
     /// <summary>
-    /// Returns the pointer to the smaller of the two values, not the larger. Ties go to _Left. For
-    /// example, 5 and 3 yields _Right, and 4 and 4 yields _Left. Both pointers are dereferenced, so
-    /// neither may be null.
+    /// Returns the pointer to the larger of the two values. Ties go to _Left. For example, 5 and 3
+    /// yields _Left, and 4 and 4 yields _Left. Both pointers are dereferenced, so neither may be
+    /// null.
     /// </summary>
     internal static unsafe ulong* MaxUlongPtr(ulong* _Left, ulong* _Right)
     {
         ulong* result;
-        if (unchecked((ulong)_Right[0]) >= unchecked((ulong)_Left[0]))
+        if (unchecked((ulong)_Left[0]) >= unchecked((ulong)_Right[0]))
         {
             result = _Left;
         }

@@ -63,11 +63,12 @@ namespace RenvaZo
         }
 
         /// <summary>
-        /// Not reset here and not marshalled; later increments use the new total.
+        /// Not reset here and not marshalled; later increments use the new total. A total of 0 is
+        /// kept as 1, so the percentage stays finite.
         /// </summary>
         public void SetOverallTotal(long value)
         {
-            _overallTotalValue = value;
+            _overallTotalValue = Math.Max(value, 1);
         }
 
         public void SetProgressMessage(string value)

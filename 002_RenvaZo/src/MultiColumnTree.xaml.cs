@@ -98,11 +98,17 @@ namespace RenvaZo
       _childRowCollection.CollectionChanged += this._childRowCollection_CollectionChanged;
     }
     /// <summary>
-    /// Adding rows claims them and their whole subtree for this tree; a Reset (both lists null)
-    /// releases every row still in the collection.
+    /// Adding rows claims them and their whole subtree for this tree; removing rows releases them;
+    /// a Reset (both lists null) releases every row still in the collection.
     /// </summary>
     void _childRowCollection_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
     {
+      if (e.OldItems != null)
+        foreach (ITreeRowItem itm in e.OldItems)
+        {
+          ClearMyOwnerShip(itm);
+        }
+
       if (e.NewItems != null)
         foreach (ITreeRowItem itm in e.NewItems)
         {

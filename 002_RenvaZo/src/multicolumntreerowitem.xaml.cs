@@ -36,7 +36,7 @@ namespace RenvaZo
         /// </summary>
         private void _childRowCollection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (e.NewItems.Count > 0)
+            if (e.NewItems != null && e.NewItems.Count > 0)
             {
                 _toggleBtn.Visibility = System.Windows.Visibility.Visible;
                 _checkBox.ToolTip = "Shift + Click to exclude children.";

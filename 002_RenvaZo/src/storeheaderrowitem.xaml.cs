@@ -31,7 +31,7 @@ namespace RenvaZo
         /// </summary>
         void _childRows_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (e.NewItems.Count > 0)
+            if (e.NewItems != null && e.NewItems.Count > 0)
             {
                 for (int i = 0; i < e.NewItems.Count; i++)
                 {

@@ -123,6 +123,8 @@ namespace RenvaZo.Views
 
         // A missing key or value means feedback is shown.
         string fh = key != null ? key.GetValue("mpp-fh", null) as string : null;
+        if (key != null)
+          key.Close();
         if (fh != null)
         {
           try

@@ -150,6 +150,7 @@ namespace RenvaZo.Views
                                                    (StringArgDelegate)this.ShowMessage, logger.Log);
 
                                 _cancelLogon = true;
+                                aNewStore.Dispose();
                                 continue;
                             }
                             else if (openingResult == OperationResultCodeEnum.kOperationResultCanceled)
@@ -518,12 +519,19 @@ namespace RenvaZo.Views
         #region IWizardSubviewController Members
 
         /// <summary>
-        /// Sets the cancel flag first, so a running loading thread stops at its next check. Rows
-        /// are disposed before the stores are closed, and both lists are then cleared.
+        /// Sets the cancel flag first, so a running loading thread stops at its next check, and
+        /// waits for that thread to end, running the dispatcher meanwhile for the rows it creates.
+        /// Rows are disposed before the stores are closed, and both lists are then cleared.
         /// </summary>
         public void Close()
         {
             this._cancelLogon = true;
+
+            Thread loadingThread = _logOnThread;
+            while (loadingThread != null && !loadingThread.Join(20))
+            {
+                this.Dispatcher.Invoke(DispatcherPriority.Background, (NoArgDelegate)delegate() { });
+            }
 
             foreach (ITreeRowItem item in this._folderTreeView.ChildRows)
             {

@@ -71,6 +71,10 @@ namespace RenvaZo.Views
             {
                 id = (_sendIDCb.IsChecked == true) ? (key.GetValue(ProductResources.ArgStr).ToString()) : "Licensed User - OST2PST";
             }
+            if (key != null)
+            {
+                key.Close();
+            }
 
             this.Cursor = Cursors.Wait;
             this.IsEnabled = false;
@@ -79,7 +83,7 @@ namespace RenvaZo.Views
 
             // Overall rating is the float mean of the two scores: ease 4 and reliability 5 give
             // 4.5.
-            string postData = "Number_Of_Categories=3&Ease_Of_Use=" + _easeOfUse + "&Reliability_And_Performance=" + _reliability + "&Suggestions=" + Uri.EscapeDataString(_suggestionsTextBox.Text) + "&Visitor_Email=" + id + "&Form_ID=YOUR_FORM_ID&Overall_Rating=" + (Int32.Parse(_easeOfUse) + Int32.Parse(_reliability)) / 2.0F;
+            string postData = "Number_Of_Categories=3&Ease_Of_Use=" + _easeOfUse + "&Reliability_And_Performance=" + _reliability + "&Suggestions=" + Uri.EscapeDataString(_suggestionsTextBox.Text) + "&Visitor_Email=" + Uri.EscapeDataString(id) + "&Form_ID=YOUR_FORM_ID&Overall_Rating=" + (Int32.Parse(_easeOfUse) + Int32.Parse(_reliability)) / 2.0F;
 
             UTF8Encoding encoding = new UTF8Encoding();
             byte[] dataBytes = encoding.GetBytes(postData);
@@ -98,9 +102,11 @@ namespace RenvaZo.Views
             {
                 try
                 {
-                    Stream newStream = httpWReq.EndGetRequestStream(ar);
-                    newStream.Write(dataBytes, 0, nCount);
-                    newStream.Close();
+                    using (Stream newStream = httpWReq.EndGetRequestStream(ar))
+                    {
+                        newStream.Write(dataBytes, 0, nCount);
+                    }
+                    httpWReq.GetResponse().Close();
                 }
                 catch (Exception)
                 { }
@@ -149,6 +155,10 @@ namespace RenvaZo.Views
                 {
                     key.SetValue("mpp-fh", systemPromtsUserFeedbackDate);
                 }
+            }
+            if (key != null)
+            {
+                key.Close();
             }
             this.Cursor = Cursors.Arrow;
             string nextState = null;

@@ -223,10 +223,7 @@ partial class Module1
 	internal unsafe static byte* CopyBytesToDest(std.OpaqueBlock8_53 _First, std.OpaqueBlock8_53 _Last, byte* _Dest, std.og* _Al)
 	{
 		// The tag is an empty default value, and only its type selects the abfe overload.
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag defaultTag = default(std._Nonscalar_ptr_iterator_tag);
-		tag = defaultTag;
-		return abfe(_First, _Last, _Dest, _Al, tag);
+		return abfe(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static void SortByteRange(byte* _First, byte* _Mid, byte* _Last, std.random_access_iterator_tag tag)
@@ -352,14 +349,12 @@ partial class Module1
 	/// </summary>
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagUint(std.OpaqueBlock8_01* iterator, uint** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagLj(std.SegmentIterator* iterator, std.SegmentValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std.SegmentValue* PassLj(std.SegmentValue* _Arg)
@@ -369,14 +364,12 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagGv(std.BlockIterator* iterator, boost.BlockValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagLo(std.BucketIterator* iterator, std.BucketValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std.BucketValue* PassLo(std.BucketValue* _Arg)
@@ -386,14 +379,12 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagGx(std.dt* iterator, boost.NodeValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagTj(std.IndexIterator* iterator, std.ListValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std.ListValue* PassTj(std.ListValue* _Arg)
@@ -403,8 +394,7 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagTl(std.EntryIterator* iterator, std.EntryValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
@@ -481,10 +471,7 @@ partial class Module1
 	internal unsafe static std.MapValue* CopyUmRange(std.FlatIterator _First, std.FlatIterator _Last, std.MapValue* _Dest, std.MapAllocatorBase* _Al)
 	{
 		// The tag carries no data and only its type picks the abiq overload.
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag defaultTag = default(std._Nonscalar_ptr_iterator_tag);
-		tag = defaultTag;
-		return abiq(_First, _Last, _Dest, _Al, tag);
+		return abiq(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static pstsdk.NodeRecord** PassNodePtrPtr(pstsdk.NodeRecord** _Arg)
@@ -498,10 +485,7 @@ partial class Module1
 
 	internal unsafe static std.BucketEntryRef* CopyZbRange(std.fc _First, std.fc _Last, std.BucketEntryRef* _Dest, std.abr* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag defaultTag = default(std._Nonscalar_ptr_iterator_tag);
-		tag = defaultTag;
-		return abis(_First, _Last, _Dest, _Al, tag);
+		return abis(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.BucketEntryRef* PassZb(std.BucketEntryRef* _Arg)
@@ -516,8 +500,7 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagZb(std.BucketEntryRef* first, std.BucketEntryRef* second)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal static void NoOpCleanup()
@@ -526,10 +509,7 @@ partial class Module1
 
 	internal unsafe static std.ChainEntryRef* CopyZdRange(std.fd _First, std.fd _Last, std.ChainEntryRef* _Dest, std.abu* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag defaultTag = default(std._Nonscalar_ptr_iterator_tag);
-		tag = defaultTag;
-		return abiv(_First, _Last, _Dest, _Al, tag);
+		return abiv(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.ChainEntryRef* PassZd(std.ChainEntryRef* _Arg)
@@ -544,8 +524,7 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagZd(std.ChainEntryRef* first, std.ChainEntryRef* second)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static pstsdk.WideBlock** PassWwPtrPtr(pstsdk.WideBlock** _Arg)
@@ -590,18 +569,12 @@ partial class Module1
 	internal unsafe static std.BucketEntryRef* MoveZbRange(std.BucketEntryRef* _First, std.BucketEntryRef* _Last, std.BucketEntryRef* _Dest, std.abr* _Al)
 	{
 		// abiy receives 0 and a default tag, and only the tag's type matters.
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag defaultTag = default(std._Nonscalar_ptr_iterator_tag);
-		tag = defaultTag;
-		return abiy(_First, _Last, _Dest, _Al, 0L, tag);
+		return abiy(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.ChainEntryRef* MoveZdRange(std.ChainEntryRef* _First, std.ChainEntryRef* _Last, std.ChainEntryRef* _Dest, std.abu* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		std._Nonscalar_ptr_iterator_tag defaultTag = default(std._Nonscalar_ptr_iterator_tag);
-		tag = defaultTag;
-		return abja(_First, _Last, _Dest, _Al, 0L, tag);
+		return abja(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static pstsdk.BREF_INFO* PassBrefInfoSecond(pstsdk.BREF_INFO* _Arg)
@@ -981,8 +954,7 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagBytePtr(std.OpaqueBlock8_53* iterator, byte** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static long* NullBytePtr(byte* value)
@@ -1079,14 +1051,12 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagUm(std.FlatIterator* iterator, std.MapValue** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagZbPtr(std.fc* iterator, std.BucketEntryRef** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std.BucketEntryRef* PassZbThird(std.BucketEntryRef* _Arg)
@@ -1096,8 +1066,7 @@ partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag DefaultIterTagZdPtr(std.fd* iterator, std.ChainEntryRef** pointer)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std.ChainEntryRef* PassZdThird(std.ChainEntryRef* _Arg)
@@ -1304,7 +1273,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static bool EqualAgq(std.NodeCursor* cursor, std.NodeCursor* _Right)
 	{
-		return ((*(long*)cursor == *(long*)_Right) ? 1 : 0) == 0;
+		return *(long*)cursor != *(long*)_Right;
 	}
 
 	internal unsafe static void* NullTypeInfoAgr(boost.detail.agr* deleter, type_info* type)
@@ -1336,7 +1305,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static bool EqualAgs(std.ags* cursor, std.ags* _Right)
 	{
-		return ((*(long*)cursor == *(long*)_Right) ? 1 : 0) == 0;
+		return *(long*)cursor != *(long*)_Right;
 	}
 
 	/// <summary>

@@ -17,7 +17,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AdvanceFyBy16(std.OpaqueBlock8_15* _Where, long _Off)
 	{
-		*(long*)_Where += (_Off) << 4;
+		*(long*)_Where += _Off << 4;
 	}
 
 	/// <summary>
@@ -38,7 +38,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AdvanceFzBy8(std.OpaqueBlock8_46* _Where, long _Off)
 	{
-		*(long*)_Where += (_Off) << 3;
+		*(long*)_Where += _Off << 3;
 	}
 
 	internal static unsafe std.random_access_iterator_tag* ReturnIteratorTagGa(std.random_access_iterator_tag* tag, std.OpaqueBlock8_16* iterator)
@@ -53,7 +53,7 @@ internal partial class Module1
 
 	internal static unsafe void AdvanceGaBy16(std.OpaqueBlock8_16* _Where, long _Off)
 	{
-		*(long*)_Where += (_Off) << 4;
+		*(long*)_Where += _Off << 4;
 	}
 
 	internal static unsafe std.random_access_iterator_tag* ReturnIteratorTagGb(std.random_access_iterator_tag* tag, std.OpaqueBlock8_47* iterator)
@@ -68,7 +68,7 @@ internal partial class Module1
 
 	internal static unsafe void AdvanceGbBy8(std.OpaqueBlock8_47* _Where, long _Off)
 	{
-		*(long*)_Where += (_Off) << 3;
+		*(long*)_Where += _Off << 3;
 	}
 
 	internal static unsafe boost.tr* ReturnTrPointer(boost.tr* _Arg)
@@ -125,7 +125,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AdvanceFyPointer(std.OpaqueBlock8_15* _Where, long _Off, std.random_access_iterator_tag tag)
 	{
-		*(long*)_Where += (_Off) << 4;
+		*(long*)_Where += _Off << 4;
 	}
 
 	internal static unsafe long* GetNullOffsetAcs(std.ValueCursor* value)
@@ -138,7 +138,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AdvanceFzPointer(std.OpaqueBlock8_46* _Where, long _Off, std.random_access_iterator_tag tag)
 	{
-		*(long*)_Where += (_Off) << 3;
+		*(long*)_Where += _Off << 3;
 	}
 
 	internal static unsafe long* GetNullOffsetTt(boost.tt* value)
@@ -148,7 +148,7 @@ internal partial class Module1
 
 	internal static unsafe void AdvanceGaPointer(std.OpaqueBlock8_16* _Where, long _Off, std.random_access_iterator_tag tag)
 	{
-		*(long*)_Where += (_Off) << 4;
+		*(long*)_Where += _Off << 4;
 	}
 
 	internal static unsafe long* GetNullOffsetAfp(std.afp* value)
@@ -158,7 +158,7 @@ internal partial class Module1
 
 	internal static unsafe void AdvanceGbPointer(std.OpaqueBlock8_47* _Where, long _Off, std.random_access_iterator_tag tag)
 	{
-		*(long*)_Where += (_Off) << 3;
+		*(long*)_Where += _Off << 3;
 	}
 
 	internal static unsafe std.ValueCursor* ReturnAcsPointer(std.ValueCursor* _Arg)
@@ -1039,16 +1039,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe long* MaxLongPointer(long* _Left, long* _Right)
 	{
-		long* result;
-		if (*_Left >= *_Right)
-		{
-			result = _Left;
-		}
-		else
-		{
-			result = _Right;
-		}
-		return result;
+		return *_Left >= *_Right ? _Left : _Right;
 	}
 
 	internal static unsafe boost.iostreams.detail.DetailMarker* InitEmFromTq(boost.iostreams.detail.DetailMarker* marker, boost.iostreams.detail.DetailBuffer* t)
@@ -1376,8 +1367,7 @@ internal partial class Module1
 	{
 		// A shift by 4 multiplies by the 16-byte entry size. This wraps silently for _Pos at or
 		// above 2^60.
-		ulong offset = _Pos << 4;
-		return (boost.kr*)(*(byte**)entries + offset);
+		return (boost.kr*)(*(byte**)entries + (_Pos << 4));
 	}
 
 	internal static unsafe CalviNix.IAssetFolderMutable* GetAssetFolderMutable(boost.kv* pointer)
@@ -1416,15 +1406,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe long* MaxLongPointerAlt(long* _Left, long* _Right)
 	{
-		long* result;
-		if (*_Left >= *_Right)
-		{
-			result = _Left;
-		}
-		else
-		{
-			result = _Right;
-		}
-		return result;
+		return *_Left >= *_Right ? _Left : _Right;
 	}
 }

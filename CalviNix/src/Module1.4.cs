@@ -12,16 +12,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AreHandlesEqual([In] boost.AssetStoreHolder* a, [In] boost.AssetStoreHolder* b)
 	{
-		int result;
-		if (*(long*)a == *(long*)b)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)a != *(long*)b;
 	}
 
 	/// <summary>
@@ -31,16 +22,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasNonZeroValue([In] boost.AssetFolderMutableHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	/// <summary>
@@ -66,8 +48,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DestroyRange([In] boost.RangeElement* _First, [In] boost.RangeElement* _Last, [In] std.RangeAllocator* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag val = default(std._Nonscalar_ptr_iterator_tag);
-		DestroyRange(_First, _Last, _Al, val);
+		DestroyRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	/// <summary>
@@ -96,8 +77,7 @@ internal partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag CreateIteratorTag(boost.RangeElement* _0, boost.RangeElement* _1)
 	{
-		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		return tag;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std.PathString* CastPathToBuffer([In] boost.filesystem.path* a)
@@ -111,27 +91,27 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void RegisterCleanup01()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup01));
+		_atexit_m(&Cleanup01);
 	}
 
 	internal unsafe static void RegisterCleanup02()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup02));
+		_atexit_m(&Cleanup02);
 	}
 
 	internal unsafe static void RegisterCleanup03()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup03));
+		_atexit_m(&Cleanup03);
 	}
 
 	internal unsafe static void RegisterCleanup04()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup04));
+		_atexit_m(&Cleanup04);
 	}
 
 	internal unsafe static void RegisterCleanup05()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup05));
+		_atexit_m(&Cleanup05);
 	}
 
 	internal unsafe static void ReleaseAssetFolder([In] AssetFolderBase* _0)
@@ -219,28 +199,19 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsZeroFolderHandle([In] boost.AssetFolderHolder* p, void* _)
 	{
-		return (byte)((*(long*)p == 0L) ? 1 : 0) != 0;
+		return *(long*)p == 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasCancelableHandle([In] boost.EntryBufferHandle* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AreStoreHandlesEqual([In] boost.AssetStoreHolder* a, [In] boost.AssetStoreHolder* b)
 	{
-		return (byte)((*(long*)a == *(long*)b) ? 1 : 0) != 0;
+		return *(long*)a == *(long*)b;
 	}
 
 	internal unsafe static boost.AssetFolderMutableHolder* ForwardValuePtrArg([In] boost.AssetFolderMutableHolder* _Val)
@@ -341,14 +312,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static boost.AssetFolderMutableHolder* CopyValueRange([In] boost.AssetFolderMutableHolder* _First, [In] boost.AssetFolderMutableHolder* _Last, [In] boost.AssetFolderMutableHolder* _Dest, [In] std.ValueAllocator* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag val = default(std._Nonscalar_ptr_iterator_tag);
-		return CopyValueRangeCore(_First, _Last, _Dest, _Al, null, val);
+		return CopyValueRangeCore(_First, _Last, _Dest, _Al, null, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static boost.RangeElement* CopyRange([In] boost.RangeElement* _First, [In] boost.RangeElement* _Last, [In] boost.RangeElement* _Dest, [In] std.RangeAllocator* _Al)
 	{
-		std._Nonscalar_ptr_iterator_tag val = default(std._Nonscalar_ptr_iterator_tag);
-		return CopyRangeCore(_First, _Last, _Dest, _Al, null, val);
+		return CopyRangeCore(_First, _Last, _Dest, _Al, null, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.OpaqueBlock8_10* BindIteratorTarget(std.OpaqueBlock8_10* _This, [In] boost.AssetFolderMutableHolder* _Right)
@@ -373,7 +342,7 @@ internal partial class Module1
 		char c = (char)(*(ushort*)Arg1);
 		ushort num = GetAtkChar(GetCtypeFacet((std.locale*)a), c);
 		char c2 = (char)(*(ushort*)Arg2);
-		return (byte)((num == GetAtkChar(GetCtypeFacet((std.locale*)a), c2)) ? 1 : 0) != 0;
+		return num == GetAtkChar(GetCtypeFacet((std.locale*)a), c2);
 	}
 
 	internal unsafe static boost.AssetFolderMutableHolder* ForwardValueRef([In] boost.AssetFolderMutableHolder* _Arg)
@@ -446,22 +415,22 @@ internal partial class Module1
 
 	internal unsafe static void RegisterCleanup06()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup06));
+		_atexit_m(&Cleanup06);
 	}
 
 	internal unsafe static void RegisterCleanup07()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup07));
+		_atexit_m(&Cleanup07);
 	}
 
 	internal unsafe static void RegisterCleanup08()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup08));
+		_atexit_m(&Cleanup08);
 	}
 
 	internal unsafe static void RegisterCleanup09()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup09));
+		_atexit_m(&Cleanup09);
 	}
 
 	internal static void ResetFlagK()
@@ -470,7 +439,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterCleanup10()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup10));
+		_atexit_m(&Cleanup10);
 	}
 
 	internal unsafe static void ReleaseMapiFolder([In] MAPIAssetFolder* _0)
@@ -520,106 +489,43 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasEmailHandle([In] boost.EmailAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasContactHandle([In] boost.ContactAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasCalendarHandle([In] boost.CalendarAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasTaskHandle([In] boost.TaskAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasNoteHandle([In] boost.NoteAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasJournalHandle([In] boost.JournalAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasPstHandle([In] boost.PstAssetHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	internal unsafe static IAssetStoreMutable* ReadMutableStoreSlot([In] boost.MutableStoreHolder* a)
@@ -740,7 +646,7 @@ internal partial class Module1
 	/// </summary>
 	internal static long ConvertToFileTime([In] long time)
 	{
-		return (time + 11644473600L) * 10000000L;
+		return (time + 11644473600L) * System.TimeSpan.TicksPerSecond;
 	}
 
 	/// <summary>
@@ -770,17 +676,17 @@ internal partial class Module1
 
 	internal unsafe static void RegisterCleanup11()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup11));
+		_atexit_m(&Cleanup11);
 	}
 
 	internal unsafe static void RegisterCleanup12()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup12));
+		_atexit_m(&Cleanup12);
 	}
 
 	internal unsafe static void RegisterCleanup13()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup13));
+		_atexit_m(&Cleanup13);
 	}
 
 	/// <summary>
@@ -837,12 +743,12 @@ internal partial class Module1
 
 	internal unsafe static void RegisterCleanup14()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup14));
+		_atexit_m(&Cleanup14);
 	}
 
 	internal unsafe static void RegisterCleanup15()
 	{
-		_atexit_m((delegate*<void>)(&Cleanup15));
+		_atexit_m(&Cleanup15);
 	}
 
 	internal unsafe static void ReleasePstFolder([In] PSTAssetFolder* _0)
@@ -903,7 +809,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNullTableHandle([In] boost.TableHolder* a)
 	{
-		return (byte)((*(long*)a == 0L) ? 1 : 0) != 0;
+		return *(long*)a == 0L;
 	}
 
 	internal unsafe static pstsdk.folder* ReadFolderHandle([In] boost.FolderHolder* a)
@@ -1078,22 +984,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AreTableImplHandlesEqual([In] boost.TableRef* a, [In] boost.TableRef* b)
 	{
-		return (byte)((*(long*)a == *(long*)b) ? 1 : 0) != 0;
+		return *(long*)a == *(long*)b;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasFolderHandle([In] boost.FolderHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	/// <summary>
@@ -1108,16 +1005,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool HasJsHandle([In] boost.DataHolder* p, void* _)
 	{
-		int result;
-		if (*(long*)p == 0L)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)p != 0L;
 	}
 
 	internal unsafe static std.InsertTarget* ForwardElementPtr([In] std.InsertTarget* _Val)

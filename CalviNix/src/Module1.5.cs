@@ -18,8 +18,7 @@ internal partial class Module1
 
     internal static unsafe _FILETIME* UninitializedCopyFileTime(_FILETIME* _First, _FILETIME* _Last, _FILETIME* _Dest, std.avy* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return affm(_First, _Last, _Dest, _Al, null, tag);
+        return affm(_First, _Last, _Dest, _Al, null, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag MakeNonScalarFileTimeIteratorTag(_FILETIME* first, _FILETIME* last)
@@ -237,22 +236,14 @@ internal partial class Module1
 
     internal static unsafe void InsertDoubleRange(DoubleVector* vector, DoubleIteratorBase _Where, double* _First, double* _Last)
     {
-        std.forward_iterator_tag forwardTag;
-        std.random_access_iterator_tag randomTag = default(std.random_access_iterator_tag);
-
-        // The tag holds no data; only its type matters. A random-access value is stored in the
-        // forward_iterator_tag local, which is what is passed on.
-        forwardTag = randomTag;
-        afhl(vector, _Where, _First, _Last, forwardTag);
+        // The tag holds no data; only its type matters. A random-access value is converted to the
+        // forward_iterator_tag parameter, which is what is passed on.
+        afhl(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void InsertUlongRange(HandleA* vector, std.cu _Where, ulong* _First, ulong* _Last)
     {
-        std.forward_iterator_tag forwardTag;
-        std.random_access_iterator_tag randomTag = default(std.random_access_iterator_tag);
-
-        forwardTag = randomTag;
-        afhm(vector, _Where, _First, _Last, forwardTag);
+        afhm(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void DeleteAttachment(pstsdk.attachment* x)
@@ -262,7 +253,7 @@ internal partial class Module1
         if (x != null)
         {
             afhg(x);
-            delete((void*)x);
+            delete(x);
         }
     }
 
@@ -273,35 +264,23 @@ internal partial class Module1
         if (x != null)
         {
             wwj((pstsdk.const_table_row*)x);
-            delete((void*)x);
+            delete(x);
         }
     }
 
     internal static unsafe void InsertShortRange(Int16Vector* vector, Int16IteratorBase _Where, short* _First, short* _Last)
     {
-        std.forward_iterator_tag forwardTag;
-        std.random_access_iterator_tag randomTag = default(std.random_access_iterator_tag);
-
-        forwardTag = randomTag;
-        afho(vector, _Where, _First, _Last, forwardTag);
+        afho(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void InsertIntRange(Int32Vector* vector, Int32IteratorBase _Where, int* _First, int* _Last)
     {
-        std.forward_iterator_tag forwardTag;
-        std.random_access_iterator_tag randomTag = default(std.random_access_iterator_tag);
-
-        forwardTag = randomTag;
-        afhp(vector, _Where, _First, _Last, forwardTag);
+        afhp(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void InsertFloatRange(SingleVector* vector, SingleIteratorBase _Where, float* _First, float* _Last)
     {
-        std.forward_iterator_tag forwardTag;
-        std.random_access_iterator_tag randomTag = default(std.random_access_iterator_tag);
-
-        forwardTag = randomTag;
-        afhq(vector, _Where, _First, _Last, forwardTag);
+        afhq(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe float* NullFloatPointer(float* value)
@@ -324,9 +303,9 @@ internal partial class Module1
         afhg(attachment);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)attachment);
+            delete(attachment);
         }
-        return (void*)attachment;
+        return attachment;
     }
 
     internal static unsafe void* ReleaseRecipient(pstsdk.recipient* recipient, uint flags)
@@ -336,9 +315,9 @@ internal partial class Module1
         wwj((pstsdk.const_table_row*)recipient);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)recipient);
+            delete(recipient);
         }
-        return (void*)recipient;
+        return recipient;
     }
 
     internal static unsafe void CleanUpRecipient(pstsdk.recipient* recipient)
@@ -786,17 +765,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool KrEquals(boost.kr* left, boost.kr* right)
     {
-        int result;
-
-        if (*(long*)left == *(long*)right)
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return (result != 0);
+        return *(long*)left == *(long*)right;
     }
 
     internal static unsafe void SwapAssetFolderPointers(CalviNix.IAssetFolder** _Left, CalviNix.IAssetFolder** _Right)
@@ -941,19 +910,9 @@ internal partial class Module1
 
     internal static unsafe ulong CountAmapBlocks(pstsdk.amap_page* page, ulong size)
     {
-        ulong count;
-
         // This is ceiling division by 64: 128 gives 2, 130 gives 3 and 0 gives 0. The remainder
         // test avoids size + 63, which could overflow near ulong.MaxValue.
-        if ((size & 63ul) == 0ul)
-        {
-            count = size >> 6;
-        }
-        else
-        {
-            count = (size >> 6) + 1ul;
-        }
-        return count;
+        return (size & 63ul) == 0ul ? size >> 6 : (size >> 6) + 1ul;
     }
 
     internal static unsafe uint PackDlistEntry(pstsdk.dlist_page* page, uint page_num, uint free_space)

@@ -26,26 +26,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void InitializeHcRange(boost.AnyPointerSourceHc* _First, boost.AnyPointerSourceHc* _Last, std.AllocatorHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        InitializeHcRange(_First, _Last, _Al, tag);
+        InitializeHcRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe void InitializeHdRange(boost.ValueB* _First, boost.ValueB* _Last, std.RecordBufferHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        InitializeHdRange(_First, _Last, _Al, tag);
+        InitializeHdRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe void InitializeHeRange(boost.ValueC* _First, boost.ValueC* _Last, std.ListBufferHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        InitializeHeRange(_First, _Last, _Al, tag);
+        InitializeHeRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe void InitializeHfRange(boost.ValueD* _First, boost.ValueD* _Last, std.SetBufferHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        InitializeHfRange(_First, _Last, _Al, tag);
+        InitializeHfRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     /// <summary>
@@ -623,7 +619,7 @@ internal partial class Module1
 
     /// <summary>
     /// Folds an identifier and an address into 16 bits. Only bits 0 to 31 of the XOR reach the
-    /// result: bits 16 to 31 are XORed onto bits 0 to 15, and the casts drop everything above.
+    /// result: bits 16 to 31 are XORed onto bits 0 to 15, and the cast drops everything above.
     /// </summary>
     internal static ushort HashIdAddress(ulong id, ulong address)
     {
@@ -631,7 +627,7 @@ internal partial class Module1
         // Example: id 0x12345 and address 0x10 give mixed 0x12355. Shifted right by 16 that is
         // 0x1, and 0x12355 XOR 0x1 is 0x12354, which truncates to 0x2354. Equal id and address
         // always hash to 0.
-        return (ushort)(uint)((mixed >> 16) ^ mixed);
+        return (ushort)((mixed >> 16) ^ mixed);
     }
 
     /// <summary>
@@ -793,26 +789,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe boost.AnyPointerSourceHc* CopyHcRange(boost.AnyPointerSourceHc* _First, boost.AnyPointerSourceHc* _Last, boost.AnyPointerSourceHc* _Dest, std.AllocatorHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyHc(_First, _Last, _Dest, _Al, 0L, tag);
+        return UninitializedCopyHc(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe boost.ValueB* CopyHdRange(boost.ValueB* _First, boost.ValueB* _Last, boost.ValueB* _Dest, std.RecordBufferHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyHd(_First, _Last, _Dest, _Al, 0L, tag);
+        return UninitializedCopyHd(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe boost.ValueC* CopyHeRange(boost.ValueC* _First, boost.ValueC* _Last, boost.ValueC* _Dest, std.ListBufferHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyHe(_First, _Last, _Dest, _Al, 0L, tag);
+        return UninitializedCopyHe(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe boost.ValueD* CopyHfRange(boost.ValueD* _First, boost.ValueD* _Last, boost.ValueD* _Dest, std.SetBufferHandle* _Al)
     {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyHf(_First, _Last, _Dest, _Al, 0L, tag);
+        return UninitializedCopyHf(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe pstsdk.RecordLayoutA** PassThroughIjPointer(pstsdk.RecordLayoutA** _Arg)
@@ -1401,7 +1393,7 @@ internal partial class Module1
     {
         // This is captured before the try, so the finally still has the placement address if the
         // copy throws.
-        void* place = (void*)_Pdest;
+        void* place = _Pdest;
         std.NodeVm* slot = _Pdest;
         bool constructed = false;
         try

@@ -11,7 +11,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualBk(std.bk* self, std.bk* _Right)
     {
-        return !(*(long*)self == *(long*)_Right == true);
+        return *(long*)self != *(long*)_Right;
     }
 
     /// <summary>
@@ -62,7 +62,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualBl(std.bl* self, std.bl* _Right)
     {
-        return !(*(long*)self == *(long*)_Right == true);
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static unsafe ulong MaxSizeIi(std.PointerSource* self)
@@ -140,7 +140,7 @@ internal sealed partial class Module1
 
     internal static unsafe std.InsertPosition* InitBoBytes(std.InsertPosition* self, byte* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)self = unchecked((long)_Parg);
+        *(long*)self = (long)_Parg;
         return self;
     }
 
@@ -152,7 +152,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqualBo(std.InsertPosition* self, std.InsertPosition* _Right)
     {
-        return *(long*)self == *(long*)_Right == true;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe void NoOpBoPair(std.InsertPosition* self, std.InsertPosition* other)
@@ -179,7 +179,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualDd(std.OpaqueBlock8_01* self, std.OpaqueBlock8_01* _Right)
     {
-        return !(*(long*)self == *(long*)_Right == true);
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static unsafe void NoOpUw(std.uw* self)
@@ -229,7 +229,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualCv(std.cv* self, std.cv* _Right)
     {
-        return !(*(long*)self == *(long*)_Right == true);
+        return *(long*)self != *(long*)_Right;
     }
 
     internal static unsafe std.OpaqueBlock8_18* InitSmFromGi(std.OpaqueBlock8_18* self, boost.RangeBoundA* _Parg, std._Container_base0* _Pvector)
@@ -301,7 +301,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqualBj(std.bj* self, std.bj* _Right)
     {
-        return *(long*)self == *(long*)_Right == true;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe std.bk* IncrementBk16(std.bk* self)
@@ -313,7 +313,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqualBk(std.bk* self, std.bk* _Right)
     {
-        return *(long*)self == *(long*)_Right == true;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe std.bl* IncrementBl32(std.bl* self)
@@ -325,7 +325,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqualBl(std.bl* self, std.bl* _Right)
     {
-        return *(long*)self == *(long*)_Right == true;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe ulong MaxSizePq(std.AllocatorTag* self)
@@ -372,7 +372,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqualDd(std.OpaqueBlock8_01* self, std.OpaqueBlock8_01* _Right)
     {
-        return *(long*)self == *(long*)_Right == true;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe void FillRangeTj(std.IndexHandle* self, std.ListValue* _First, std.ListValue* _Last)
@@ -442,7 +442,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqualCv(std.cv* self, std.cv* _Right)
     {
-        return *(long*)self == *(long*)_Right == true;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe void NoOpBjPair(std.bj* self, std.bj* other)
@@ -474,7 +474,7 @@ internal sealed partial class Module1
     internal static unsafe bool IsNullGi(boost.RangeBoundA* p, void* _param_2)
     {
         // Returns true only when the first 8 bytes are zero.
-        return *(long*)p == 0L == true;
+        return *(long*)p == 0L;
     }
 
     internal static unsafe std.FunctionRef* ReturnHn(std.FunctionRef* t)
@@ -494,23 +494,13 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNullHt(boost.ht* p, void* _param_2)
     {
-        bool result;
-        if (*(long*)p == 0L)
-        {
-            result = false;
-        }
-        else
-        {
-            result = true;
-        }
-
-        return result;
+        return *(long*)p != 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNullGj(boost.ArgRef* p, void* _param_2)
     {
-        return *(long*)p == 0L == true;
+        return *(long*)p == 0L;
     }
 
     /// <summary>
@@ -520,17 +510,7 @@ internal sealed partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNullGjChecked(boost.ArgRef* p, void* _param_2)
     {
-        bool result;
-        if (*(long*)p == 0L)
-        {
-            result = false;
-        }
-        else
-        {
-            result = true;
-        }
-
-        return result;
+        return *(long*)p != 0L;
     }
 
     /// <summary>
@@ -548,17 +528,7 @@ internal sealed partial class Module1
     /// </summary>
     internal static unsafe ulong* MaxUlongPtr(ulong* _Left, ulong* _Right)
     {
-        ulong* result;
-        if (unchecked((ulong)_Left[0]) >= unchecked((ulong)_Right[0]))
-        {
-            result = _Left;
-        }
-        else
-        {
-            result = _Right;
-        }
-
-        return result;
+        return _Left[0] >= _Right[0] ? _Left : _Right;
     }
 
     /// <summary>
@@ -668,7 +638,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Pdest);
+                delete(ptr, _Pdest);
             }
         }
     }
@@ -692,7 +662,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Pdest);
+                delete(ptr, _Pdest);
             }
         }
     }
@@ -718,7 +688,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, pdest);
+                delete(ptr, pdest);
             }
         }
     }
@@ -731,7 +701,7 @@ internal sealed partial class Module1
     {
         var num = *_Left;
         *_Left = *_Right;
-        *_Right = (sbyte)num;
+        *_Right = num;
     }
 
     internal static unsafe uint* ReturnUintPtr(uint* _Val)
@@ -764,7 +734,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Pdest);
+                delete(ptr, _Pdest);
             }
         }
     }
@@ -793,7 +763,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Pdest);
+                delete(ptr, _Pdest);
             }
         }
     }
@@ -818,7 +788,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, pdest);
+                delete(ptr, pdest);
             }
         }
     }
@@ -854,7 +824,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, pdest);
+                delete(ptr, pdest);
             }
         }
     }
@@ -949,28 +919,28 @@ internal sealed partial class Module1
     {
         var data_block = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.data_block*)data_block);
+        *_Right = data_block;
     }
 
     internal static unsafe void SwapSubnodeBlockPtr(pstsdk.subnode_block** _Left, pstsdk.subnode_block** _Right)
     {
         var subnode_block = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.subnode_block*)subnode_block);
+        *_Right = subnode_block;
     }
 
     internal static unsafe void SwapSubnodeLeafPtr(pstsdk.subnode_leaf_block** _Left, pstsdk.subnode_leaf_block** _Right)
     {
         var subnode_leaf_block = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.subnode_leaf_block*)subnode_leaf_block);
+        *_Right = subnode_leaf_block;
     }
 
     internal static unsafe void SwapSubnodeNonLeafPtr(pstsdk.subnode_nonleaf_block** _Left, pstsdk.subnode_nonleaf_block** _Right)
     {
         var subnode_nonleaf_block = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.subnode_nonleaf_block*)subnode_nonleaf_block);
+        *_Right = subnode_nonleaf_block;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -983,14 +953,14 @@ internal sealed partial class Module1
     {
         var gridEntry = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.GridEntry*)gridEntry);
+        *_Right = gridEntry;
     }
 
     internal static unsafe void SwapGyPtr(pstsdk.GridItem** _Left, pstsdk.GridItem** _Right)
     {
         var gridItem = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.GridItem*)gridItem);
+        *_Right = gridItem;
     }
 
     internal static unsafe ulong* ReturnUlongPointer(ulong* _Arg)
@@ -1067,21 +1037,21 @@ internal sealed partial class Module1
     {
         var joinItem = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.JoinItem*)joinItem);
+        *_Right = joinItem;
     }
 
     internal static unsafe void SwapTableImplPtr(pstsdk.table_impl** _Left, pstsdk.table_impl** _Right)
     {
         var table_impl = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.table_impl*)table_impl);
+        *_Right = table_impl;
     }
 
     internal static unsafe void SwapMessagePtr(pstsdk.message** _Left, pstsdk.message** _Right)
     {
         var message = *_Left;
         *_Left = *_Right;
-        *_Right = unchecked((pstsdk.message*)message);
+        *_Right = message;
     }
 
     internal static unsafe void NoOpUintRange(uint* _First, uint* _Last, std.oi* _Al)
@@ -1196,7 +1166,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, pdest);
+                delete(ptr, pdest);
             }
         }
     }
@@ -1217,7 +1187,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -1243,7 +1213,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, pdest);
+                delete(ptr, pdest);
             }
         }
     }
@@ -1264,7 +1234,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -1328,7 +1298,7 @@ internal sealed partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, pdest);
+                delete(ptr, pdest);
             }
         }
     }

@@ -57,14 +57,14 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// A null argument does nothing. aayp runs before delete so it still sees live memory;
-	/// reversing the two would hand freed memory to aayp.
+	/// A null argument does nothing. DestroyNodeImpl runs before delete so it still sees live memory;
+	/// reversing the two would hand freed memory to DestroyNodeImpl.
 	/// </summary>
 	internal unsafe static void FreeNodeImpl(pstsdk.node_impl* x)
 	{
 		if (x != null)
 		{
-			aayp(x);
+			DestroyNodeImpl(x);
 			delete(x);
 		}
 	}
@@ -77,10 +77,10 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortHpRange(std.hp* _First, std.hp* _Mid, std.hp* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateHpRange(std.hp* _First, std.hp* _Mid, std.hp* _Last, std.random_access_iterator_tag tag)
 	{
-		// Passes 0 for both trailing arguments of abed.
-		abed(_First, _Mid, _Last, 0L, 0L);
+		// Passes 0 for both trailing arguments of RotateHpRangeCore.
+		RotateHpRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -97,9 +97,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortGjRange(boost.ArgRef* _First, boost.ArgRef* _Mid, boost.ArgRef* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateGjRange(boost.ArgRef* _First, boost.ArgRef* _Mid, boost.ArgRef* _Last, std.random_access_iterator_tag tag)
 	{
-		abeh(_First, _Mid, _Last, 0L, 0L);
+		RotateGjRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal unsafe static void AdvanceEy16(std.OpaqueBlock8_22* _Where, long _Off)
@@ -112,9 +112,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortMlRange(std.ml* _First, std.ml* _Mid, std.ml* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateMlRange(std.ml* _First, std.ml* _Mid, std.ml* _Last, std.random_access_iterator_tag tag)
 	{
-		abel(_First, _Mid, _Last, 0L, 0L);
+		RotateMlRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -222,13 +222,13 @@ partial class Module1
 
 	internal unsafe static byte* CopyBytesToDest(std.OpaqueBlock8_53 _First, std.OpaqueBlock8_53 _Last, byte* _Dest, std.og* _Al)
 	{
-		// The tag is an empty default value, and only its type selects the abfe overload.
-		return abfe(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+		// The tag is an empty default value, and only its type selects the CopyBytesToDestCore overload.
+		return CopyBytesToDestCore(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
-	internal unsafe static void SortByteRange(byte* _First, byte* _Mid, byte* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateByteRange(byte* _First, byte* _Mid, byte* _Last, std.random_access_iterator_tag tag)
 	{
-		abfg(_First, _Mid, _Last, 0L, 0L);
+		RotateByteRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -240,14 +240,14 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// A null argument does nothing. aayq must run before delete for the same reason as in
+	/// A null argument does nothing. DestroyHeapImpl must run before delete for the same reason as in
 	/// FreeNodeImpl.
 	/// </summary>
 	internal unsafe static void FreeHeapImpl(pstsdk.heap_impl* x)
 	{
 		if (x != null)
 		{
-			aayq(x);
+			DestroyHeapImpl(x);
 			delete(x);
 		}
 	}
@@ -307,7 +307,7 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// A null destination returns without copying or freeing. If ztt throws, constructed is still
+	/// A null destination returns without copying or freeing. If CopyConstructEditEntry throws, constructed is still
 	/// false, so the finally block releases the storage at _Pdest before the exception leaves.
 	/// </summary>
 	internal unsafe static void ConstructEditEntryCopy(std.AllocatorRefD* _Alval, pstsdk.editable_file.edit_entry_struct* _Pdest, pstsdk.editable_file.edit_entry_struct* _Src)
@@ -322,8 +322,8 @@ partial class Module1
 				constructed = true;
 				return;
 			}
-			ztt(_Pdest, _Src);
-			// This is set only after ztt returns, so the finally block frees memory on the
+			CopyConstructEditEntry(_Pdest, _Src);
+			// This is set only after CopyConstructEditEntry returns, so the finally block frees memory on the
 			// exception path alone.
 			constructed = true;
 		}
@@ -337,11 +337,11 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to abjg with the destination first, and _Alval is not passed on.
+	/// Forwards to CopyConstructKv with the destination first, and _Alval is not passed on.
 	/// </summary>
 	internal unsafe static void ConstructKvCopy(std.qx* _Alval, boost.kv* _Pdest, boost.kv* _Src)
 	{
-		abjg(_Pdest, _Src);
+		CopyConstructKv(_Pdest, _Src);
 	}
 
 	/// <summary>
@@ -470,8 +470,8 @@ partial class Module1
 
 	internal unsafe static std.MapValue* CopyUmRange(std.FlatIterator _First, std.FlatIterator _Last, std.MapValue* _Dest, std.MapAllocatorBase* _Al)
 	{
-		// The tag carries no data and only its type picks the abiq overload.
-		return abiq(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+		// The tag carries no data and only its type picks the CopyUmRangeCore overload.
+		return CopyUmRangeCore(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static pstsdk.NodeRecord** PassNodePtrPtr(pstsdk.NodeRecord** _Arg)
@@ -485,7 +485,7 @@ partial class Module1
 
 	internal unsafe static std.BucketEntryRef* CopyZbRange(std.fc _First, std.fc _Last, std.BucketEntryRef* _Dest, std.abr* _Al)
 	{
-		return abis(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+		return CopyZbRangeCore(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.BucketEntryRef* PassZb(std.BucketEntryRef* _Arg)
@@ -509,7 +509,7 @@ partial class Module1
 
 	internal unsafe static std.ChainEntryRef* CopyZdRange(std.fd _First, std.fd _Last, std.ChainEntryRef* _Dest, std.abu* _Al)
 	{
-		return abiv(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+		return CopyZdRangeCore(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.ChainEntryRef* PassZd(std.ChainEntryRef* _Arg)
@@ -568,13 +568,13 @@ partial class Module1
 
 	internal unsafe static std.BucketEntryRef* MoveZbRange(std.BucketEntryRef* _First, std.BucketEntryRef* _Last, std.BucketEntryRef* _Dest, std.abr* _Al)
 	{
-		// abiy receives 0 and a default tag, and only the tag's type matters.
-		return abiy(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
+		// MoveZbRangeCore receives 0 and a default tag, and only the tag's type matters.
+		return MoveZbRangeCore(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static std.ChainEntryRef* MoveZdRange(std.ChainEntryRef* _First, std.ChainEntryRef* _Last, std.ChainEntryRef* _Dest, std.abu* _Al)
 	{
-		return abja(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
+		return MoveZdRangeCore(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
 	}
 
 	internal unsafe static pstsdk.BREF_INFO* PassBrefInfoSecond(pstsdk.BREF_INFO* _Arg)
@@ -612,13 +612,13 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// aayp always runs on node. Memory is freed only when bit 0 of flags is set, so flags 0 keeps
+	/// DestroyNodeImpl always runs on node. Memory is freed only when bit 0 of flags is set, so flags 0 keeps
 	/// the storage and flags 1 releases it. The same address is returned either way, and after a
 	/// free it must not be dereferenced.
 	/// </summary>
 	internal unsafe static void* ReleaseNodeImpl(pstsdk.node_impl* node, uint flags)
 	{
-		aayp(node);
+		DestroyNodeImpl(node);
 		if ((flags & 1U) != 0U)
 		{
 			delete(node);
@@ -627,12 +627,12 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// aayq always runs on heap. Memory is freed only when bit 0 of flags is set. The returned
+	/// DestroyHeapImpl always runs on heap. Memory is freed only when bit 0 of flags is set. The returned
 	/// address is the same in both cases and must not be dereferenced once freed.
 	/// </summary>
 	internal unsafe static void* ReleaseHeapImpl(pstsdk.heap_impl* heap, uint flags)
 	{
-		aayq(heap);
+		DestroyHeapImpl(heap);
 		if ((flags & 1U) != 0U)
 		{
 			delete(heap);
@@ -679,7 +679,7 @@ partial class Module1
 
 	/// <summary>
 	/// This has the same rules as ConstructEditEntryCopy. A null _Ptr is a no-op, and a throwing
-	/// ztt leads to the storage being released in finally.
+	/// CopyConstructEditEntry leads to the storage being released in finally.
 	/// </summary>
 	internal unsafe static void ConstructEditEntryCopyAlt(std.AllocatorRefD* allocator, pstsdk.editable_file.edit_entry_struct* _Ptr, pstsdk.editable_file.edit_entry_struct* _Val)
 	{
@@ -694,7 +694,7 @@ partial class Module1
 				return;
 			}
 			// constructed stays false if this throws, which triggers the delete below.
-			ztt(_Ptr, _Val);
+			CopyConstructEditEntry(_Ptr, _Val);
 			constructed = true;
 		}
 		finally
@@ -712,7 +712,7 @@ partial class Module1
 
 	internal unsafe static void ConstructKvCopyAlt(std.qx* allocator, boost.kv* _Ptr, boost.kv* _Val)
 	{
-		abjg(_Ptr, _Val);
+		CopyConstructKv(_Ptr, _Val);
 	}
 
 	/// <summary>
@@ -842,9 +842,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortLjRange(std.SegmentValue* _First, std.SegmentValue* _Mid, std.SegmentValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateLjRange(std.SegmentValue* _First, std.SegmentValue* _Mid, std.SegmentValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abud(_First, _Mid, _Last, 0L, 0L);
+		RotateLjRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -860,9 +860,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortGvRange(boost.BlockValue* _First, boost.BlockValue* _Mid, boost.BlockValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateGvRange(boost.BlockValue* _First, boost.BlockValue* _Mid, boost.BlockValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abuh(_First, _Mid, _Last, 0L, 0L);
+		RotateGvRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal unsafe static void AdvanceFh16(std.OpaqueBlock8_14* _Where, long _Off)
@@ -875,9 +875,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortLoRange(std.BucketValue* _First, std.BucketValue* _Mid, std.BucketValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateLoRange(std.BucketValue* _First, std.BucketValue* _Mid, std.BucketValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abul(_First, _Mid, _Last, 0L, 0L);
+		RotateLoRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -893,9 +893,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortGxRange(boost.NodeValue* _First, boost.NodeValue* _Mid, boost.NodeValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateGxRange(boost.NodeValue* _First, boost.NodeValue* _Mid, boost.NodeValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abup(_First, _Mid, _Last, 0L, 0L);
+		RotateGxRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal unsafe static void AdvanceFj16(std.OpaqueBlock8_13* _Where, long _Off)
@@ -972,9 +972,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortTjRange(std.ListValue* _First, std.ListValue* _Mid, std.ListValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateTjRange(std.ListValue* _First, std.ListValue* _Mid, std.ListValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abvk(_First, _Mid, _Last, 0L, 0L);
+		RotateTjRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -990,9 +990,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortJgRange(boost.TrieValue* _First, boost.TrieValue* _Mid, boost.TrieValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateJgRange(boost.TrieValue* _First, boost.TrieValue* _Mid, boost.TrieValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abvr(_First, _Mid, _Last, 0L, 0L);
+		RotateJgRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal unsafe static void AdvanceFp16(std.OpaqueBlock8_17* _Where, long _Off)
@@ -1005,9 +1005,9 @@ partial class Module1
 		return tag;
 	}
 
-	internal unsafe static void SortTlRange(std.EntryValue* _First, std.EntryValue* _Mid, std.EntryValue* _Last, std.random_access_iterator_tag tag)
+	internal unsafe static void RotateTlRange(std.EntryValue* _First, std.EntryValue* _Mid, std.EntryValue* _Last, std.random_access_iterator_tag tag)
 	{
-		abvv(_First, _Mid, _Last, 0L, 0L);
+		RotateTlRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal unsafe static void AdvanceFq8(std.OpaqueBlock8_49* _Where, long _Off)
@@ -1089,7 +1089,7 @@ partial class Module1
 	}
 
 	/// <summary>
-	/// A null _Ptr returns at once. If ztt throws, the storage at _Ptr is released before the
+	/// A null _Ptr returns at once. If CopyConstructEditEntry throws, the storage at _Ptr is released before the
 	/// exception propagates.
 	/// </summary>
 	internal unsafe static void AssignEditEntry(pstsdk.editable_file.edit_entry_struct* _Ptr, pstsdk.editable_file.edit_entry_struct* _Val)
@@ -1104,7 +1104,7 @@ partial class Module1
 				constructed = true;
 				return;
 			}
-			ztt(_Ptr, _Val);
+			CopyConstructEditEntry(_Ptr, _Val);
 			constructed = true;
 		}
 		finally
@@ -1271,7 +1271,7 @@ partial class Module1
 	/// Returns true only when the first 8 bytes of the two cursors differ, and false when they
 	/// match.
 	/// </summary>
-	internal unsafe static bool EqualAgq(std.NodeCursor* cursor, std.NodeCursor* _Right)
+	internal unsafe static bool NotEqualAgq(std.NodeCursor* cursor, std.NodeCursor* _Right)
 	{
 		return *(long*)cursor != *(long*)_Right;
 	}
@@ -1303,7 +1303,7 @@ partial class Module1
 	/// <summary>
 	/// Returns true only when the stored positions differ, and false when they match.
 	/// </summary>
-	internal unsafe static bool EqualAgs(std.ags* cursor, std.ags* _Right)
+	internal unsafe static bool NotEqualAgs(std.ags* cursor, std.ags* _Right)
 	{
 		return *(long*)cursor != *(long*)_Right;
 	}

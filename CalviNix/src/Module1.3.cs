@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 	/// <summary>
-	/// The tag only picks this overload. Both extra arguments to acjc are fixed at zero.
+	/// The tag only picks this overload. Both extra arguments to RotateRecordRangeCore are fixed at zero.
 	/// </summary>
-	internal static unsafe void SortRecordRange(boost.tr* _First, boost.tr* _Mid, boost.tr* _Last, std.random_access_iterator_tag tag)
+	internal static unsafe void RotateRecordRange(boost.tr* _First, boost.tr* _Mid, boost.tr* _Last, std.random_access_iterator_tag tag)
 	{
-		acjc(_First, _Mid, _Last, 0L, 0L);
+		RotateRecordRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -28,9 +28,9 @@ internal partial class Module1
 		return tag;
 	}
 
-	internal static unsafe void SortAcsRange(std.ValueCursor* _First, std.ValueCursor* _Mid, std.ValueCursor* _Last, std.random_access_iterator_tag tag)
+	internal static unsafe void RotateAcsRange(std.ValueCursor* _First, std.ValueCursor* _Mid, std.ValueCursor* _Last, std.random_access_iterator_tag tag)
 	{
-		acjg(_First, _Mid, _Last, 0L, 0L);
+		RotateAcsRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	/// <summary>
@@ -46,9 +46,9 @@ internal partial class Module1
 		return tag;
 	}
 
-	internal static unsafe void SortTtRange(boost.tt* _First, boost.tt* _Mid, boost.tt* _Last, std.random_access_iterator_tag tag)
+	internal static unsafe void RotateTtRange(boost.tt* _First, boost.tt* _Mid, boost.tt* _Last, std.random_access_iterator_tag tag)
 	{
-		acjn(_First, _Mid, _Last, 0L, 0L);
+		RotateTtRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal static unsafe void AdvanceGaBy16(std.OpaqueBlock8_16* _Where, long _Off)
@@ -61,9 +61,9 @@ internal partial class Module1
 		return tag;
 	}
 
-	internal static unsafe void SortAfpRange(std.afp* _First, std.afp* _Mid, std.afp* _Last, std.random_access_iterator_tag tag)
+	internal static unsafe void RotateAfpRange(std.afp* _First, std.afp* _Mid, std.afp* _Last, std.random_access_iterator_tag tag)
 	{
-		acjr(_First, _Mid, _Last, 0L, 0L);
+		RotateAfpRangeCore(_First, _Mid, _Last, 0L, 0L);
 	}
 
 	internal static unsafe void AdvanceGbBy8(std.OpaqueBlock8_47* _Where, long _Off)
@@ -335,14 +335,14 @@ internal partial class Module1
 
 	/// <summary>
 	/// With the nothrow tag, a failed conversion gives an empty count instead of throwing. The
-	/// counter pointer is copied first, then zeroed when acsq reports false for it, so
+	/// counter pointer is copied first, then zeroed when AddRefLock reports false for it, so
 	/// SharedCountIsZero afterwards tells success from failure.
 	/// </summary>
 	internal static unsafe boost.detail.shared_count* AssignSharedCountFromWeak(boost.detail.shared_count* count, boost.detail.weak_count* _Right, boost.detail.sp_nothrow_tag tag)
 	{
 		boost.detail.sp_counted_base* counter = *(boost.detail.sp_counted_base**)_Right;
 		*(boost.detail.sp_counted_base**)count = counter;
-		if (counter != null && !acsq(counter))
+		if (counter != null && !AddRefLock(counter))
 		{
 			*(long*)count = 0L;
 		}
@@ -421,7 +421,7 @@ internal partial class Module1
 	{
 		std.locale.facet* facet = *(std.locale.facet**)_Right;
 		*(std.locale.facet**)locale = facet;
-		ReleaseFacet(facet);
+		AddRefFacet(facet);
 		return locale;
 	}
 
@@ -856,7 +856,7 @@ internal partial class Module1
 
 	internal static unsafe ushort GetNamedPropertyId(pstsdk.pst* store, pstsdk.guid* g, int id)
 	{
-		return adcg(adcy(store), g, id);
+		return LookupPropId(GetNameIdMap(store), g, id);
 	}
 
 	internal static unsafe CalviNix.AssetType GetJournalAssetType(CalviNix.IJournalAsset* asset)
@@ -1164,25 +1164,25 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A null map skips both the close and the delete. Otherwise the bag is closed before its
-	/// storage is released.
+	/// A null map skips both the destructor and the delete. Otherwise the bag is destroyed before
+	/// its storage is released.
 	/// </summary>
 	internal static unsafe void DisposeNameIdMap(pstsdk.name_id_map* x)
 	{
 		if (x != null)
 		{
-			wvj((pstsdk.property_bag*)x);
+			DestroyPropertyBag((pstsdk.property_bag*)x);
 			delete(x);
 		}
 	}
 
 	/// <summary>
-	/// The property bag is always closed, but the storage is freed only when bit 0 of which is set.
+	/// The property bag is always destroyed, but the storage is freed only when bit 0 of which is set.
 	/// The returned pointer must not be dereferenced once that bit has freed it.
 	/// </summary>
 	internal static unsafe void* DisposeNameIdMapFlags(pstsdk.name_id_map* map, uint which)
 	{
-		wvj((pstsdk.property_bag*)map);
+		DestroyPropertyBag((pstsdk.property_bag*)map);
 		if ((which & 1) != 0)
 		{
 			delete(map);
@@ -1190,9 +1190,9 @@ internal partial class Module1
 		return map;
 	}
 
-	internal static unsafe void ClosePropertyBag(pstsdk.name_id_map* map)
+	internal static unsafe void DestroyNameIdMap(pstsdk.name_id_map* map)
 	{
-		wvj((pstsdk.property_bag*)map);
+		DestroyPropertyBag((pstsdk.property_bag*)map);
 	}
 
 	internal static unsafe void NoOpJk(boost.iostreams.jk* value)

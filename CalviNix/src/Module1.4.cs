@@ -10,7 +10,7 @@ internal partial class Module1
 	/// one for the other.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool AreHandlesEqual([In] boost.AssetStoreHolder* a, [In] boost.AssetStoreHolder* b)
+	internal unsafe static bool AreHandlesDifferent([In] boost.AssetStoreHolder* a, [In] boost.AssetStoreHolder* b)
 	{
 		return *(long*)a != *(long*)b;
 	}
@@ -242,7 +242,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// After this call, a holds the same facet pointer as b. ReleaseFacet is applied to that shared
+	/// After this call, a holds the same facet pointer as b. AddRefFacet is applied to that shared
 	/// pointer. Whatever a held before is overwritten without any call on it.
 	/// </summary>
 	[SpecialName]
@@ -250,7 +250,7 @@ internal partial class Module1
 	{
 		void* ptr = *(void**)b;
 		*(void**)a = ptr;
-		ReleaseFacet((std.locale.facet*)ptr);
+		AddRefFacet((std.locale.facet*)ptr);
 		return a;
 	}
 
@@ -383,13 +383,13 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same pattern as CopyCaseInsensitivePredicate: the locale's leading pointer is copied into a
-	/// first, then ReleaseFacet is applied to it.
+	/// first, then AddRefFacet is applied to it.
 	/// </summary>
 	internal unsafe static boost.algorithm.is_iequal* InitCaseInsensitivePredicate([In] [Out] boost.algorithm.is_iequal* a, [In] std.locale* Loc)
 	{
 		void* ptr = *(void**)Loc;
 		*(void**)a = ptr;
-		ReleaseFacet((std.locale.facet*)ptr);
+		AddRefFacet((std.locale.facet*)ptr);
 		return a;
 	}
 
@@ -403,13 +403,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Stores the locale implementation pointer into A_0 first. ReleaseFacet is then applied to the
+	/// Stores the locale implementation pointer into A_0 first. AddRefFacet is then applied to the
 	/// instance pointer from a separate call, not to the value just stored.
 	/// </summary>
 	internal unsafe static std.locale* InitDefaultLocale(std.locale* A_0)
 	{
 		*(long*)A_0 = (long)GetLocaleImpl();
-		ReleaseFacet((std.locale.facet*)GetLocaleImplInstance());
+		AddRefFacet((std.locale.facet*)GetLocaleImplInstance());
 		return A_0;
 	}
 
@@ -594,7 +594,7 @@ internal partial class Module1
 	/// The shared control block decides whether anything happens. When pe is null, no weak-this
 	/// setup is done and ppx and py are left untouched.
 	/// </summary>
-	internal unsafe static void PopulateFolderIfPresent([In] boost.MapiFolderHolder* ppx, [In] MAPIAssetFolder* py, [In] boost.SharedControl* pe)
+	internal unsafe static void InitWeakThisMapiIfPresent([In] boost.MapiFolderHolder* ppx, [In] MAPIAssetFolder* py, [In] boost.SharedControl* pe)
 	{
 		if (pe != null)
 		{
@@ -613,10 +613,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same null-control-block rule as PopulateFolderIfPresent, but it calls the value-holder
+	/// Same null-control-block rule as InitWeakThisMapiIfPresent, but it calls the value-holder
 	/// overload.
 	/// </summary>
-	internal unsafe static void PopulateFolderFromValue([In] boost.AssetFolderMutableHolder* ppx, [In] MAPIAssetFolder* py, [In] boost.SharedControl* pe)
+	internal unsafe static void InitWeakThisFromValueIfPresent([In] boost.AssetFolderMutableHolder* ppx, [In] MAPIAssetFolder* py, [In] boost.SharedControl* pe)
 	{
 		if (pe != null)
 		{
@@ -904,7 +904,7 @@ internal partial class Module1
 	/// Stores into A_1 the tree position from LowerBoundKey for the key, and returns A_1 so the
 	/// call can be chained.
 	/// </summary>
-	internal unsafe static std.MapIterator* AssignMapValue([In] std.PathMap* A_0, std.MapIterator* A_1, [In] std.PathString* _Keyval)
+	internal unsafe static std.MapIterator* LowerBoundKeyIterator([In] std.PathMap* A_0, std.MapIterator* A_1, [In] std.PathString* _Keyval)
 	{
 		*(long*)A_1 = (long)LowerBoundKey(A_0, _Keyval);
 		return A_1;

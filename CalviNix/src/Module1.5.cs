@@ -18,7 +18,7 @@ internal partial class Module1
 
     internal static unsafe _FILETIME* UninitializedCopyFileTime(_FILETIME* _First, _FILETIME* _Last, _FILETIME* _Dest, std.avy* _Al)
     {
-        return affm(_First, _Last, _Dest, _Al, null, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopyFileTimeCore(_First, _Last, _Dest, _Al, null, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag MakeNonScalarFileTimeIteratorTag(_FILETIME* first, _FILETIME* last)
@@ -69,7 +69,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.awh* AddAwhPointers(std.awh* left, std.awh* right)
+    internal static unsafe std.awh* AssignAwh(std.awh* left, std.awh* right)
     {
         return left;
     }
@@ -80,17 +80,17 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.awj* AddAwjPointers(std.awj* left, std.awj* right)
+    internal static unsafe std.awj* AssignAwj(std.awj* left, std.awj* right)
     {
         return left;
     }
 
-    internal static unsafe std.random_access_iterator_tag* AdvanceDoublePointer(std.random_access_iterator_tag* tag, double** where)
+    internal static unsafe std.random_access_iterator_tag* IterTagFromDoublePointer(std.random_access_iterator_tag* tag, double** where)
     {
         return tag;
     }
 
-    internal static unsafe std.random_access_iterator_tag* AdvanceUlongPointer(std.random_access_iterator_tag* tag, ulong** where)
+    internal static unsafe std.random_access_iterator_tag* IterTagFromUlongPointer(std.random_access_iterator_tag* tag, ulong** where)
     {
         return tag;
     }
@@ -114,17 +114,17 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.random_access_iterator_tag* AdvanceShortPointer(std.random_access_iterator_tag* tag, short** where)
+    internal static unsafe std.random_access_iterator_tag* IterTagFromShortPointer(std.random_access_iterator_tag* tag, short** where)
     {
         return tag;
     }
 
-    internal static unsafe std.random_access_iterator_tag* AdvanceIntPointer(std.random_access_iterator_tag* tag, int** where)
+    internal static unsafe std.random_access_iterator_tag* IterTagFromIntPointer(std.random_access_iterator_tag* tag, int** where)
     {
         return tag;
     }
 
-    internal static unsafe std.random_access_iterator_tag* AdvanceFloatPointer(std.random_access_iterator_tag* tag, float** where)
+    internal static unsafe std.random_access_iterator_tag* IterTagFromFloatPointer(std.random_access_iterator_tag* tag, float** where)
     {
         return tag;
     }
@@ -238,49 +238,49 @@ internal partial class Module1
     {
         // The tag holds no data; only its type matters. A random-access value is converted to the
         // forward_iterator_tag parameter, which is what is passed on.
-        afhl(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
+        InsertDoubleRangeCore(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void InsertUlongRange(HandleA* vector, std.cu _Where, ulong* _First, ulong* _Last)
     {
-        afhm(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
+        InsertUlongRangeCore(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void DeleteAttachment(pstsdk.attachment* x)
     {
-        // A null pointer does nothing. afhg must run before delete, because it works on memory
+        // A null pointer does nothing. DestroyAttachment must run before delete, because it works on memory
         // that delete releases.
         if (x != null)
         {
-            afhg(x);
+            DestroyAttachment(x);
             delete(x);
         }
     }
 
     internal static unsafe void DeleteRecipient(pstsdk.recipient* x)
     {
-        // A null pointer does nothing. wwj runs on the recipient as a const_table_row before its
+        // A null pointer does nothing. DestroyConstTableRow runs on the recipient as a const_table_row before its
         // memory is deleted.
         if (x != null)
         {
-            wwj((pstsdk.const_table_row*)x);
+            DestroyConstTableRow((pstsdk.const_table_row*)x);
             delete(x);
         }
     }
 
     internal static unsafe void InsertShortRange(Int16Vector* vector, Int16IteratorBase _Where, short* _First, short* _Last)
     {
-        afho(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
+        InsertShortRangeCore(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void InsertIntRange(Int32Vector* vector, Int32IteratorBase _Where, int* _First, int* _Last)
     {
-        afhp(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
+        InsertIntRangeCore(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe void InsertFloatRange(SingleVector* vector, SingleIteratorBase _Where, float* _First, float* _Last)
     {
-        afhq(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
+        InsertFloatRangeCore(vector, _Where, _First, _Last, default(std.random_access_iterator_tag));
     }
 
     internal static unsafe float* NullFloatPointer(float* value)
@@ -298,9 +298,9 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseAttachment(pstsdk.attachment* attachment, uint flags)
     {
-        // afhg always runs first. The memory is freed only when bit 0 of flags is set. The pointer
+        // DestroyAttachment always runs first. The memory is freed only when bit 0 of flags is set. The pointer
         // is returned either way, so a caller that set bit 0 must not dereference the result.
-        afhg(attachment);
+        DestroyAttachment(attachment);
         if ((flags & 1u) != 0u)
         {
             delete(attachment);
@@ -310,9 +310,9 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseRecipient(pstsdk.recipient* recipient, uint flags)
     {
-        // Same rule as ReleaseAttachment: wwj runs first, and delete happens only when bit 0 of
+        // Same rule as ReleaseAttachment: DestroyConstTableRow runs first, and delete happens only when bit 0 of
         // flags is set. After delete the returned pointer no longer points at a live object.
-        wwj((pstsdk.const_table_row*)recipient);
+        DestroyConstTableRow((pstsdk.const_table_row*)recipient);
         if ((flags & 1u) != 0u)
         {
             delete(recipient);
@@ -322,7 +322,7 @@ internal partial class Module1
 
     internal static unsafe void CleanUpRecipient(pstsdk.recipient* recipient)
     {
-        wwj((pstsdk.const_table_row*)recipient);
+        DestroyConstTableRow((pstsdk.const_table_row*)recipient);
     }
 
     internal static unsafe void SwapUlongValues(ulong* _Left, ulong* _Right)
@@ -406,7 +406,7 @@ internal partial class Module1
 
     internal static unsafe void RotateDoubleRange(double* _First, double* _Mid, double* _Last, std.random_access_iterator_tag tag)
     {
-        afkv(_First, _Mid, _Last, null, null);
+        RotateDoubleRangeCore(_First, _Mid, _Last, null, null);
     }
 
     internal static unsafe void AdvanceDoublePointerBy(double** _Where, long _Off)
@@ -416,7 +416,7 @@ internal partial class Module1
 
     internal static unsafe void RotateUlongRange(ulong* _First, ulong* _Mid, ulong* _Last, std.random_access_iterator_tag tag)
     {
-        afkz(_First, _Mid, _Last, null, null);
+        RotateUlongRangeCore(_First, _Mid, _Last, null, null);
     }
 
     internal static unsafe void AdvanceUlongPointerBy(ulong** _Where, long _Off)
@@ -431,7 +431,7 @@ internal partial class Module1
 
     internal static unsafe void RotateShortRange(short* _First, short* _Mid, short* _Last, std.random_access_iterator_tag tag)
     {
-        aflg(_First, _Mid, _Last, null, null);
+        RotateShortRangeCore(_First, _Mid, _Last, null, null);
     }
 
     internal static unsafe void AdvanceShortPointerBy(short** _Where, long _Off)
@@ -446,7 +446,7 @@ internal partial class Module1
 
     internal static unsafe void RotateIntRange(int* _First, int* _Mid, int* _Last, std.random_access_iterator_tag tag)
     {
-        afln(_First, _Mid, _Last, null, null);
+        RotateIntRangeCore(_First, _Mid, _Last, null, null);
     }
 
     internal static unsafe void AdvanceIntPointerBy(int** _Where, long _Off)
@@ -461,7 +461,7 @@ internal partial class Module1
 
     internal static unsafe void RotateFloatRange(float* _First, float* _Mid, float* _Last, std.random_access_iterator_tag tag)
     {
-        afls(_First, _Mid, _Last, null, null);
+        RotateFloatRangeCore(_First, _Mid, _Last, null, null);
     }
 
     internal static unsafe void AdvanceFloatPointerBy(float** _Where, long _Off)
@@ -895,17 +895,17 @@ internal partial class Module1
 
     internal static unsafe void ReleasePmapPage(pstsdk.pmap_page* page)
     {
-        wnh((pstsdk.page*)page);
+        DestroyPage((pstsdk.page*)page);
     }
 
     internal static unsafe void ReleaseFmapPage(pstsdk.fmap_page* page)
     {
-        wnh((pstsdk.page*)page);
+        DestroyPage((pstsdk.page*)page);
     }
 
     internal static unsafe void ReleaseFpmapPage(pstsdk.fpmap_page* page)
     {
-        wnh((pstsdk.page*)page);
+        DestroyPage((pstsdk.page*)page);
     }
 
     internal static unsafe ulong CountAmapBlocks(pstsdk.amap_page* page, ulong size)

@@ -321,7 +321,7 @@ internal partial class Module1
     /// Only looks up: this stores the node that LowerBoundDz returns for _Keyval into result and
     /// adds no element.
     /// </summary>
-    internal static unsafe std.DzIterator* InsertDzByKey(std.KeyedContainer* self, std.DzIterator* result, ulong* _Keyval)
+    internal static unsafe std.DzIterator* LowerBoundDzIterator(std.KeyedContainer* self, std.DzIterator* result, ulong* _Keyval)
     {
         *(long*)result = (long)LowerBoundDz(self, _Keyval);
         return result;
@@ -335,7 +335,7 @@ internal partial class Module1
     /// <summary>
     /// Same lookup for the Dy tree, through LowerBoundDy.
     /// </summary>
-    internal static unsafe std.DyIterator* InsertDyByKey(std.QueueNode* self, std.DyIterator* result, ulong* _Keyval)
+    internal static unsafe std.DyIterator* LowerBoundDyIterator(std.QueueNode* self, std.DyIterator* result, ulong* _Keyval)
     {
         *(long*)result = (long)LowerBoundDy(self, _Keyval);
         return result;
@@ -1056,7 +1056,7 @@ internal partial class Module1
     /// Moves the stored address back by 40 bytes per entry. An _Off of 2 subtracts 80 and a
     /// negative _Off moves forward. The product is not checked for overflow.
     /// </summary>
-    internal static unsafe std.OpaqueBlock8_29* OffsetFeByEntries(std.OpaqueBlock8_29* self, long _Off)
+    internal static unsafe std.OpaqueBlock8_29* RetreatFeByEntries(std.OpaqueBlock8_29* self, long _Off)
     {
         *(long*)self = *(long*)self + _Off * -40L;
         return self;

@@ -488,11 +488,11 @@ internal sealed partial class Module1
     }
 
     /// <summary>
-    /// Despite the name, this returns true when the stored word is non-zero and false when it is
-    /// zero. That is the reverse of IsNullGi and IsNullGj.
+    /// Returns true when the stored word is non-zero and false when it is zero: the reverse of
+    /// IsNullGi and IsNullGj.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNullHt(boost.ht* p, void* _param_2)
+    internal static unsafe bool IsNotNullHt(boost.ht* p, void* _param_2)
     {
         return *(long*)p != 0L;
     }
@@ -504,11 +504,11 @@ internal sealed partial class Module1
     }
 
     /// <summary>
-    /// Gives the same inverted result as IsNullHt: true only for a non-zero stored word. It cannot
-    /// be swapped for IsNullGj without flipping every caller's test.
+    /// Gives the same result as IsNotNullHt: true only for a non-zero stored word, the reverse of
+    /// IsNullGj.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNullGjChecked(boost.ArgRef* p, void* _param_2)
+    internal static unsafe bool IsNotNullGj(boost.ArgRef* p, void* _param_2)
     {
         return *(long*)p != 0L;
     }
@@ -832,7 +832,7 @@ internal sealed partial class Module1
     internal static unsafe void FillGi(boost.RangeBoundA* _First, ulong _Count, boost.RangeBoundA* _Pval, std.AllocatorRefA* _Al)
     {
         // The tag argument carries no data and selects an overload only by its type.
-        zly(_First, _Count, _Pval, _Al, 0L, new std._Nonscalar_ptr_iterator_tag());
+        FillGiCore(_First, _Count, _Pval, _Al, 0L, new std._Nonscalar_ptr_iterator_tag());
     }
 
     internal static unsafe std.FunctionRef* ReturnHnArg(std.FunctionRef* _Arg)
@@ -856,7 +856,7 @@ internal sealed partial class Module1
 
     internal static unsafe void ConstructGjCopy(std.AllocatorArgB* _Alval, boost.ArgRef* _Pdest, boost.ArgRef* _Src)
     {
-        zqd(_Pdest, _Src);
+        CopyConstructGj(_Pdest, _Src);
     }
 
     internal static unsafe std.hr* ReturnHrArg(std.hr* _Arg)
@@ -980,7 +980,7 @@ internal sealed partial class Module1
 
     internal static unsafe void DestroyGiRange(boost.RangeBoundA* _First, boost.RangeBoundA* _Last, std.AllocatorRefA* _Al)
     {
-        yha(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
+        DestroyGiRangeCore(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1005,12 +1005,12 @@ internal sealed partial class Module1
 
     internal static unsafe void FillGj(boost.ArgRef* _First, ulong _Count, boost.ArgRef* _Pval, std.AllocatorArgB* _Al)
     {
-        znn(_First, _Count, _Pval, _Al, 0L, new std._Nonscalar_ptr_iterator_tag());
+        FillGjCore(_First, _Count, _Pval, _Al, 0L, new std._Nonscalar_ptr_iterator_tag());
     }
 
     internal static unsafe void DestroyGjRange(boost.ArgRef* _First, boost.ArgRef* _Last, std.AllocatorArgB* _Al)
     {
-        yhh(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
+        DestroyGjRangeCore(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1030,7 +1030,7 @@ internal sealed partial class Module1
 
     internal static unsafe void DestroyEditEntryRange(pstsdk.editable_file.edit_entry_struct* _First, pstsdk.editable_file.edit_entry_struct* _Last, std.AllocatorRefD* _Al)
     {
-        yhl(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
+        DestroyEditEntryRangeCore(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
     }
 
     internal static unsafe void SwapJiPtr(pstsdk.JoinItem** _Left, pstsdk.JoinItem** _Right)
@@ -1090,7 +1090,7 @@ internal sealed partial class Module1
 
     internal static unsafe void DestroyEmbeddedRange(pstsdk.message.embeded_message_data* _First, pstsdk.message.embeded_message_data* _Last, std.qt* _Al)
     {
-        yiq(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
+        DestroyEmbeddedRangeCore(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
     }
 
     internal static unsafe std.ContainerPtr* ReturnQwVal(std.ContainerPtr* _Val)
@@ -1105,7 +1105,7 @@ internal sealed partial class Module1
 
     internal static unsafe void DestroyKvRange(boost.kv* _First, boost.kv* _Last, std.qx* _Al)
     {
-        yit(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
+        DestroyKvRangeCore(_First, _Last, _Al, new std._Nonscalar_ptr_iterator_tag());
     }
 
     internal static unsafe void NoOpTjRange(std.ListValue* _First, std.ListValue* _Last, std.IndexAllocator* _Al)
@@ -1317,7 +1317,7 @@ internal sealed partial class Module1
 
     internal static unsafe void ConstructGjAssign(std.AllocatorArgB* self, boost.ArgRef* _Ptr, boost.ArgRef* _Val)
     {
-        zqd(_Ptr, _Val);
+        CopyConstructGj(_Ptr, _Val);
     }
 
     internal static unsafe void NoOpPkPtr(std.AllocatorRefC* self, std.ml* _Ptr)

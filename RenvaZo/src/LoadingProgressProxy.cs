@@ -24,9 +24,9 @@ namespace RenvaZo
         private delegate void DoubleArgDelegate(double val);
         private delegate void StringArgDelegate(String val);
 
-        public LoadingProgressProxy(LoadingProgress handleMe)
+        public LoadingProgressProxy(LoadingProgress progressWindow)
         {
-            _progressStatusWindow = handleMe;
+            _progressStatusWindow = progressWindow;
 
             // Pushes an initial 0% to the window.
             IncrementCurrentBy(0);         

@@ -126,7 +126,7 @@ namespace RenvaZo
                 // Order matters here. On open, the flag is set before ShowChildren because
                 // ShowChildren only descends into opened rows. On close, HideChildren runs while
                 // the flag is still true because it returns at once for a closed row.
-                if (value == true) // open
+                if (value) // open
                 {
                     _isOpened = value;
                     this.ShowChildren(this);
@@ -201,7 +201,7 @@ namespace RenvaZo
         /// </summary>
         private void _checkBox_Checked(object sender, RoutedEventArgs e)
         {
-            if (Keyboard.Modifiers != ModifierKeys.Shift && _container.RecursiveSelection == true)
+            if (Keyboard.Modifiers != ModifierKeys.Shift && _container.RecursiveSelection)
             {
                 foreach (ITreeRowItem row in this.ChildRows)
                 {
@@ -234,7 +234,7 @@ namespace RenvaZo
         /// </summary>
         public void BringIntoView()
         {
-            _container._scrollViwer.ScrollToVerticalOffset(24 * this.Index);
+            _container._scrollViewer.ScrollToVerticalOffset(24 * this.Index);
         }
 
         public long AssociatedContentCount

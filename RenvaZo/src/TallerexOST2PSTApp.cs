@@ -82,14 +82,12 @@ namespace RenvaZo
                 while (!reader.EndOfStream)
                 {
                     string headerLine = reader.ReadLine();
-                    string str2 = headerLine;
-                    if ((headerLine == null) || (str2 != "MaxPSTFileSize"))
+                    if ((headerLine == null) || (headerLine != "MaxPSTFileSize"))
                     {
                         throw new ApplicationException("Corrupt Preferences");
                     }
                     string dataLine = reader.ReadLine();
-                    long num = long.Parse(dataLine);
-                    TallerexOST2PSTApp._appPreferences._maxPSTFileSize = num;
+                    TallerexOST2PSTApp._appPreferences._maxPSTFileSize = long.Parse(dataLine);
                 }
             }
             catch (Exception)

@@ -102,30 +102,30 @@ namespace RenvaZo.Views
         /// </summary>
         private void DoExport()
         {
-            Dictionary<string, object> sourceData = TallerexOST2PSTApp._wizardController.StateData;
+            Dictionary<string, object> stateData = TallerexOST2PSTApp._wizardController.StateData;
 
-            string targetStoreDiskPath = sourceData[CTPWizardDataKeys.VELSALORTargetStoreDiskPath] as string;
+            string targetStoreDiskPath = stateData[CTPWizardDataKeys.VELSALORTargetStoreDiskPath] as string;
 
             string logFilePath = targetStoreDiskPath + "\\Recovery Log -" + DateTime.Now.ToString("dd-MMMM-yy hh.mm.ss tt") + ".txt";
             OperationLogger logger = new OperationLogger(logFilePath);
 
-            bool isCheckpointEnabled = true;
-            _progressProxy = new ProgressViewProxy(this, isCheckpointEnabled);
+            bool displayNumbers = true;
+            _progressProxy = new ProgressViewProxy(this, displayNumbers);
 
             // The preference is in megabytes. For example, 2048 becomes 2048 × 1024 × 1024 =
             // 2,147,483,648 bytes. The 1024L literals keep the product in long arithmetic.
             long maxPSTFileSize = TallerexOST2PSTApp._appPreferences._maxPSTFileSize * 1024L * 1024L;
 
-            CopyResultRef copyResult = OSTExportAgentHelperRef.DoExport(sourceData[CTPWizardDataKeys.VELSALORSelectedItemsKey] as ICollection<IAssetFolderRef>,
+            CopyResultRef copyResult = OSTExportAgentHelperRef.DoExport(stateData[CTPWizardDataKeys.VELSALORSelectedItemsKey] as ICollection<IAssetFolderRef>,
                 targetStoreDiskPath,
                 maxPSTFileSize, _progressProxy,
                 this,
                 logger);
 
             // The results are stored before the report page is queued, so that page can read them.
-            sourceData[CTPWizardDataKeys.VELSALORBriefReportKey] = logger.Log;
-            sourceData[CTPWizardDataKeys.VELSALORLogReportPathKey] = logFilePath;
-            sourceData[CTPWizardDataKeys.VELSALORExportResultKey] = copyResult;
+            stateData[CTPWizardDataKeys.VELSALORBriefReportKey] = logger.Log;
+            stateData[CTPWizardDataKeys.VELSALORLogReportPathKey] = logFilePath;
+            stateData[CTPWizardDataKeys.VELSALORExportResultKey] = copyResult;
 
             this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal,
                                             (NoArgDelegate)this.SetNextState);

@@ -29,9 +29,9 @@ namespace RenvaZo.Views
         private delegate void DoubleArgDelegate(double val);
         private delegate void StringArgDelegate(String val);
 
-        public ProgressViewProxy(ProgressView handleMe, bool displayNumber)
+        public ProgressViewProxy(ProgressView progressView, bool displayNumber)
         {
-            _progressView = handleMe;
+            _progressView = progressView;
             _displayNumbers = displayNumber;
         }
 
@@ -48,7 +48,7 @@ namespace RenvaZo.Views
             _progressView.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new DoubleArgDelegate(this.SetOverAllProgress),
                 ((double)_overallValue / (double)_overallTotalValue * 100.0D));
 
-            if (_displayNumbers == true)
+            if (_displayNumbers)
             {
                 // Count labels use Background priority, so they run after the Normal-priority bar
                 // updates queued above.
@@ -60,7 +60,7 @@ namespace RenvaZo.Views
 
             }
 
-            if (_displayNumbers == true)
+            if (_displayNumbers)
             {
                 _progressView.Dispatcher.BeginInvoke(DispatcherPriority.Background, new StringArgDelegate((arg) =>
                 {

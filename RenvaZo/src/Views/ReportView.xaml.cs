@@ -122,16 +122,16 @@ namespace RenvaZo.Views
             @"Software\VELSALOR-evneLin", true);
 
         // A missing key or value means feedback is shown.
-        string fh = key != null ? key.GetValue("mpp-fh", null) as string : null;
+        string promptDateText = key != null ? key.GetValue("mpp-fh", null) as string : null;
         if (key != null)
           key.Close();
-        if (fh != null)
+        if (promptDateText != null)
         {
           try
           {
             // A stored date that fails to parse is ignored and feedback is shown.
-            DateTime pd = DateTime.Parse(fh);
-            TimeSpan elapsed = DateTime.Now.Subtract(pd);
+            DateTime promptDate = DateTime.Parse(promptDateText);
+            TimeSpan elapsed = DateTime.Now.Subtract(promptDate);
             // Example: a stamp 20 hours old gives TotalDays 0.83, so the app exits without asking.
             if (elapsed.TotalDays < 1) //once every 24 hours
               displayFeedback = false;

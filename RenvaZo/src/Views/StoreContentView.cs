@@ -35,7 +35,7 @@ namespace RenvaZo.Views
         /// The two delegate types let the loading thread marshal tree-row creation onto the UI
         /// dispatcher with typed arguments and a typed return.
         /// </summary>
-        delegate MultiColumnTreeRowItem CreateAddMAPIFolderTreeItemDelegate(ITreeRowItem pitm, IAssetFolderRef folder);
+        delegate MultiColumnTreeRowItem CreateAddMAPIFolderTreeItemDelegate(ITreeRowItem parentItem, IAssetFolderRef folder);
         delegate StoreHeaderRowItem CreateAddStoreHeaderItemDelegate(IAssetStoreRef assetStore); 
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace RenvaZo.Views
                 {
                     // The cancel check is made per root folder, and again inside the recursion, so
                     // Close can stop a long tree walk early.
-                    if (this._cancelLogon == true)
+                    if (this._cancelLogon)
                     {
                         break;
                     }
@@ -442,7 +442,7 @@ namespace RenvaZo.Views
             foreach (IAssetFolderRef subFolder in subFolders)
             {
 
-                if (this._cancelLogon == true)
+                if (this._cancelLogon)
                 {
                     break;
                 }
@@ -613,8 +613,7 @@ namespace RenvaZo.Views
 
 
                 // The main window's native handle makes the folder dialog modal to the WPF window.
-                bool result = fsDlg.ShowDialog(helper.Handle);
-                if (result == true)
+                if (fsDlg.ShowDialog(helper.Handle))
                 {
                     stateData[CTPWizardDataKeys.VELSALORTargetStoreTypeKey] = StoreTypeEnum.kStoreTypePST;
                     stateData[CTPWizardDataKeys.VELSALORTargetStoreDiskPath] = fsDlg.FileName;
